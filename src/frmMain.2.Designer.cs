@@ -260,6 +260,7 @@ namespace IxreNix {
             this.metroLink8.TabIndex = 51;
             this.metroLink8.Text = "Example";
             this.metroLink8.UseSelectable = true;
+            this.metroLink8.Click += new System.EventHandler(this.metroLink8_Click);
             // 
             // lblColorSaturationLevel
             // 
@@ -490,6 +491,7 @@ namespace IxreNix {
             this.lblLinkRemover.TabIndex = 50;
             this.lblLinkRemover.Text = "Example";
             this.lblLinkRemover.UseSelectable = true;
+            this.lblLinkRemover.Click += new System.EventHandler(this.lblLinkRemover_Click);
             // 
             // lblLinkWarpSharp
             // 
@@ -502,6 +504,7 @@ namespace IxreNix {
             this.lblLinkWarpSharp.TabIndex = 49;
             this.lblLinkWarpSharp.Text = "Example";
             this.lblLinkWarpSharp.UseSelectable = true;
+            this.lblLinkWarpSharp.Click += new System.EventHandler(this.lblLinkWarpSharp_Click);
             // 
             // lblLinkSharpen
             // 
@@ -514,6 +517,7 @@ namespace IxreNix {
             this.lblLinkSharpen.TabIndex = 48;
             this.lblLinkSharpen.Text = "Example";
             this.lblLinkSharpen.UseSelectable = true;
+            this.lblLinkSharpen.Click += new System.EventHandler(this.lblLinkSharpen_Click);
             // 
             // lblLinkLineDarkener
             // 

@@ -1,10 +1,7 @@
-using Microsoft.WindowsAPICodePack.Dialogs;
 using Microsoft.WindowsAPICodePack.Taskbar;
 using MetroFramework;
-using MetroFramework.Components;
 using MetroFramework.Controls;
 using MetroFramework.Forms;
-using MetroFramework.Interfaces;
 using Microsoft.VisualBasic;
 using Newtonsoft.Json;
 using ToastNotifications;

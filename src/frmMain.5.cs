@@ -175,6 +175,23 @@ namespace IxreNix
         }
         private void lblLinkLineDarkener_Click(object sender, EventArgs e)
         {
+            kFunc.Open(kl.LineDarkenerLink);
+        }
+        private void lblLinkSharpen_Click(object sender, EventArgs e)
+        {
+            kFunc.Open(kl.SharpenLink);
+        }
+        private void lblLinkWarpSharp_Click(object sender, EventArgs e)
+        {
+            kFunc.Open(kl.WarpSharpLink);
+        }
+        private void lblLinkRemover_Click(object sender, EventArgs e)
+        {
+            kFunc.Open(kl.NoiseRemoverLink);
+        }
+        private void metroLink8_Click(object sender, EventArgs e)
+        {
+            kFunc.Open(kl.DebandingLink);
         }
         private void cboVideoEncoder_SelectedIndexChanged(object sender, EventArgs e)
         {
@@ -787,6 +804,10 @@ namespace IxreNix
         }
         private void tsmiNewProject_Click(object sender, EventArgs e)
         {
+            lstQueue.Items.Clear();
+            kq.Clear();
+            DefaultSettings();
+            project = null;
         }
         private void tsmiOpenProject_Click(object sender, EventArgs e)
         {
@@ -794,6 +815,7 @@ namespace IxreNix
             {
                 if (kFileExtension.Project.Contains(Path.GetExtension(FileName)))
                 {
+                    project = FileName;
                     // The project file is parsed twice: once into kq and once into meta for the
                     // list rows. Both reads must yield the same list, or kq and lstQueue fall out
                     // of step.
@@ -813,6 +835,15 @@ namespace IxreNix
         }
         private void tsmiSaveProject_Click(object sender, EventArgs e)
         {
+            if (project == null)
+            {
+                tsmiSaveasProject_Click(sender, e);
+            }
+            else
+            {
+                UpdateChecked();
+                File.WriteAllText(project, JsonConvert.SerializeObject(kq, Newtonsoft.Json.Formatting.None));
+            }
         }
         private void tsmiSaveasProject_Click(object sender, EventArgs e)
         {
@@ -827,6 +858,7 @@ namespace IxreNix
                 // UpdateChecked runs first so the checkbox states in the list are copied into kq
                 // before it is serialized.
                 File.WriteAllText(SaveFileDialog.FileName, JsonConvert.SerializeObject(kq, Newtonsoft.Json.Formatting.None));
+                project = SaveFileDialog.FileName;
             }
         }
         private void tsmiEmptyFile_Click(object sender, EventArgs e)
@@ -866,7 +898,7 @@ namespace IxreNix
         }
         private void picLogo_DoubleClick(object sender, EventArgs e)
         {
-            Process.Start("https://snowfall-site.example");
+            kFunc.Open("https://snowfall-site.example");
         }
         private void tsmiOpenMelnelia_Click(object sender, EventArgs e)
         {

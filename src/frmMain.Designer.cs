@@ -94,7 +94,7 @@ namespace IxreNix
 
         private void tsmiFeedBack_Click(object sender, System.EventArgs e)
         {
-            System.Diagnostics.Process.Start("https://feedback.example/messages");
+            kFunc.Open("https://feedback.example/messages");
         }
 
         private void txtOutput_ButtonClick(object sender, System.EventArgs e)
@@ -111,7 +111,7 @@ namespace IxreNix
 
         private void txtLog_LinkClicked(object sender, System.Windows.Forms.LinkClickedEventArgs e)
         {
-            System.Diagnostics.Process.Start(e.LinkText);
+            kFunc.Open(e.LinkText);
         }
 
         private void cboAudioFormat_SelectedIndexChanged(object sender, System.EventArgs e)
@@ -220,7 +220,7 @@ namespace IxreNix
                 {
                     if (lstQueue.Items[i].Selected)
                     {
-                        System.Diagnostics.Process.Start(string.Format("{0}", System.IO.Path.Combine(kq[i].Fullpath, kq[i].File)));
+                        kFunc.Open(string.Format("{0}", System.IO.Path.Combine(kq[i].Fullpath, kq[i].File)));
                     }
                 }
             }

@@ -11,7 +11,6 @@ using System.Windows.Forms;
 using MetroFramework;
 using MetroFramework.Controls;
 using MetroFramework.Forms;
-using Microsoft.WindowsAPICodePack.Shell;
 using Newtonsoft.Json;
 using Application = System.Windows.Forms.Application;
 using DataFormats = System.Windows.Forms.DataFormats;
@@ -29,6 +28,7 @@ namespace IxreNix
     {
         public static string api_data = string.Empty;
         string postfix        = string.Empty;
+        string project        = null;
         string IsPreview      = false.ToString();
         bool IsPreviewS       = true;
         bool IsComplete       = false;
@@ -423,11 +423,12 @@ namespace IxreNix
             LoadRecentSettings();
             LoadConfigs();
             InitializeLang(kc.Lang);
+            togOntop.Checked = kc.IsTopMost;
             // The plugin list is read from api_data, which is Base64-decoded and passed through
             // kFunc.PluginsLock with false before JSON parsing. api_data starts empty, so it must
             // be filled before this form is built or kplugins may be replaced with the result of
             // parsing nothing.
-            kplugins = JsonConvert.DeserializeObject<kPlugins>(kFunc.PluginsLock(kBase64.Decode(api_data), false));
+            kplugins = JsonConvert.DeserializeObject<kPlugins>((string)kFunc.PluginsLock(kBase64.Decode(api_data), false));
             // The process list is shared through a static field so frmProcess can read it without
             // a reference to this form.
             frmProcess.FList = kplugins.Proc;        

@@ -241,6 +241,16 @@ namespace IxreNix
             MI.Close();
         }
 
+        /// <summary>
+        /// Opens a document or web address with the desktop's handler. Mono runs none for
+        /// Process.Start off Windows, so xdg-open is started there.
+        /// </summary>
+        public static void Open(string target)
+        {
+            if (Environment.OSVersion.Platform == PlatformID.Unix) Process.Start("xdg-open", string.Format("\"{0}\"", target));
+            else Process.Start(target);
+        }
+
         public static void SDL(IntPtr hwnd, string text)
         {
             SetWindowText(hwnd, text);

@@ -1,0 +1,143 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Threading;
+using System.Threading.Tasks;
+using System.Windows.Forms;
+using Xunit;
+
+namespace IxreNix.Tests
+{
+    /// <summary>
+    /// Starts the program as Program.Main does (file association, then frmSplash as the main
+    /// form) on a thread of its own, and runs test steps on that thread through frmMain's own
+    /// handlers. Modal dialogs are answered from another thread while the handler waits on them.
+    /// </summary>
+    public class App : IDisposable
+    {
+        public frmMain Main { get; }
+        public string Data { get; } = Path.Combine(Path.GetTempPath(), "ixrenix-tests");
+
+        public App()
+        {
+            if (Directory.Exists(Data)) Directory.Delete(Data, true);
+            Directory.CreateDirectory(Data);
+            // A first start: no settings or recent queue settings of an earlier run.
+            foreach (string file in new[] { "configs.json", "recent.json" }) File.Delete(Path.Combine(Application.StartupPath, file));
+            Thread ui = new Thread(() =>
+            {
+                kFileAssociation.Set();
+                Application.Run(new frmSplash());
+            });
+            ui.SetApartmentState(ApartmentState.STA);
+            ui.IsBackground = true;
+            ui.Start();
+            Main = Until(() => Application.OpenForms.OfType<frmMain>().FirstOrDefault(), 60);
+            Until(() => Do(() => Main.Visible), 30);
+        }
+
+        public void Dispose()
+        {
+        }
+
+        public T Do<T>(Func<T> step) => (T)Main.Invoke(step);
+
+        public void Do(Action step) => Main.Invoke(step);
+
+        /// <summary>
+        /// Calls a method of frmMain, e.g. a menu handler, on the program's thread.
+        /// </summary>
+        public object Call(string method, params object[] args)
+        {
+            MethodInfo m = typeof(frmMain).GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic);
+            try
+            {
+                return Do(() => m.Invoke(Main, args));
+            }
+            catch (TargetInvocationException e)
+            {
+                throw e.InnerException;
+            }
+        }
+
+        public void Click(string handler) => Call(handler, Main, EventArgs.Empty);
+
+        public T Get<T>(string field) => Do(() => (T)typeof(frmMain).GetField(field, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(Main));
+
+        /// <summary>
+        /// Polls until the value is neither null nor false, for at most the given seconds.
+        /// </summary>
+        public static T Until<T>(Func<T> value, int seconds)
+        {
+            DateTime end = DateTime.Now.AddSeconds(seconds);
+            while (true)
+            {
+                T v = value();
+                if (v != null && !v.Equals(false)) return v;
+                if (DateTime.Now > end) throw new TimeoutException("waited " + seconds + " s");
+                Thread.Sleep(100);
+            }
+        }
+
+        /// <summary>
+        /// Runs the handler; when it opens a modal dialog, answer gets that dialog on its thread.
+        /// Returns the dialog's title.
+        /// </summary>
+        public string Dialog(Action handler, Action<Form> answer)
+        {
+            Form[] before = Do(() => Application.OpenForms.Cast<Form>().ToArray());
+            string title = null;
+            Task watcher = Task.Run(() =>
+            {
+                Form dialog = Until(() => Application.OpenForms.Cast<Form>().ToArray().FirstOrDefault(f => !before.Contains(f) && f.Modal && f.Visible), 30);
+                dialog.Invoke((Action)(() => { title = dialog.Text; answer(dialog); }));
+            });
+            handler();
+            watcher.Wait();
+            return title;
+        }
+
+        /// <summary>
+        /// Answers a file dialog with the given paths.
+        /// </summary>
+        public static Action<Form> Files(params string[] paths) => dialog =>
+        {
+            ComboBox name = All<ComboBox>(dialog).First(c => c.GetType() == typeof(ComboBox) && c.DropDownStyle == ComboBoxStyle.DropDown);
+            name.Text = paths.Length == 1 ? paths[0] : string.Join(" ", paths.Select(p => "\"" + p + "\""));
+            All<Button>(dialog).First(b => b.Text == "Open" || b.Text == "Save").PerformClick();
+        };
+
+        /// <summary>
+        /// Answers Windows Forms' folder dialog with the given folder.
+        /// </summary>
+        public static Action<Form> Folder(string path) => dialog =>
+        {
+            TreeView tree = All<TreeView>(dialog).First();
+            tree.GetType().GetMethod("SetSelectedPath", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(tree, new object[] { path });
+            All<Button>(dialog).First(b => b.Text == "OK").PerformClick();
+        };
+
+        public static Action<Form> Press(string button) => dialog => All<Button>(dialog).First(b => b.Text == button).PerformClick();
+
+        public static T[] All<T>(Control parent) where T : Control =>
+            parent.Controls.Cast<Control>().SelectMany(c => new[] { c }.Concat(All<Control>(c))).OfType<T>().ToArray();
+
+        /// <summary>
+        /// A short clip made by Debian's ffmpeg: testsrc picture and a sine tone.
+        /// </summary>
+        public string Clip(string name, string size = "320x240", int seconds = 2)
+        {
+            string path = Path.Combine(Data, name);
+            System.Diagnostics.Process p = System.Diagnostics.Process.Start(new System.Diagnostics.ProcessStartInfo("/usr/bin/ffmpeg",
+                $"-loglevel error -y -f lavfi -i testsrc=duration={seconds}:size={size}:rate=25 -f lavfi -i sine=duration={seconds} -shortest -pix_fmt yuv420p -c:v libx264 -preset ultrafast \"{path}\"") { UseShellExecute = false });
+            p.WaitForExit();
+            return path;
+        }
+    }
+
+    [CollectionDefinition("App")]
+    public class AppCollection : ICollectionFixture<App>
+    {
+    }
+}
