@@ -230,8 +230,9 @@ public partial class frmMain : MetroForm {
                 {
                     // The loop waits for the player window and keeps the form responsive through
                     // DoEvents. MainWindowHandle throws once the process has exited, and the empty
-                    // catch ends the wait in that case.
-                    while (ffplay.MainWindowHandle == IntPtr.Zero)
+                    // catch ends the wait in that case; Mono gives no window handle and does not
+                    // throw, so there the wait ends when the player exits.
+                    while (ffplay.MainWindowHandle == IntPtr.Zero && !ffplay.HasExited)
                     {
                         ffplay.Refresh();
                         Application.DoEvents();

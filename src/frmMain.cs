@@ -409,10 +409,10 @@ namespace IxreNix
             // Walks every control in tab order and swallows mouse-wheel events so scrolling over a
             // combo box, track bar or numeric box never changes its value by accident. RichTextBox
             // and ListView are skipped because the log and the queue must still scroll with the
-            // wheel.
+            // wheel. Mono passes a plain MouseEventArgs, which cannot be marked handled.
             while ((c = GetNextControl(c, true)) != null)
                 if (!(c is RichTextBox) && !(c is ListView))
-                    c.MouseWheel += (sender, e) => ((HandledMouseEventArgs)e).Handled = true;
+                    c.MouseWheel += (sender, e) => { if (e is HandledMouseEventArgs h) h.Handled = true; };
             // The tray icon is set up first so it shows even if a later step throws during
             // startup.
             TaskIcon(true);

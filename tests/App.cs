@@ -41,6 +41,55 @@ namespace IxreNix.Tests
         {
         }
 
+        /// <summary>
+        /// An empty queue, the default settings and configs.json, and an empty shell log.
+        /// </summary>
+        public void Reset()
+        {
+            Do(() => frmConfigs.Configs());
+            Click("tsmiEmptyFile_Click");
+            Call("DefaultSettings");
+            File.WriteAllText(ShellLog, "");
+        }
+
+        /// <summary>
+        /// Control or other field of frmMain, to be used inside Do.
+        /// </summary>
+        public T Ctl<T>(string field) => Get<T>(field);
+
+        public ListView Queue => Get<ListView>("lstQueue");
+
+        internal System.Collections.Generic.List<kQueue> Kq => Get<System.Collections.Generic.List<kQueue>>("kq");
+
+        public string Status(int row) => Do(() => Queue.Items[row].SubItems[2].Text);
+
+        public void Select(params int[] rows) => Do(() =>
+        {
+            foreach (ListViewItem item in Queue.Items) item.Selected = rows.Contains(item.Index);
+        });
+
+        /// <summary>
+        /// Adds files through Add Files and its dialog, as a user does.
+        /// </summary>
+        public void Add(params string[] paths) => Dialog(() => Click("tsmiAddFiles_Click"), Files(paths));
+
+        public static string ShellLog => Environment.GetEnvironmentVariable("IXRENIX_SHELL_LOG") ?? "/tmp/ixrenix-shell.log";
+
+        public static string[] Shell() => File.Exists(ShellLog) ? File.ReadAllLines(ShellLog) : new string[0];
+
+        public static string StartupFile(params string[] parts) => Path.Combine(new[] { Application.StartupPath }.Concat(parts).ToArray());
+
+        /// <summary>
+        /// Writes configs.json as the settings dialog does; the main timer reads it on its next tick.
+        /// </summary>
+        internal void Configs(Action<kConfigs> change)
+        {
+            kConfigs kc = new kConfigs();
+            change(kc);
+            File.WriteAllText(StartupFile("configs.json"), Newtonsoft.Json.JsonConvert.SerializeObject(kc));
+            Until(() => Do(() => Newtonsoft.Json.JsonConvert.SerializeObject(Get<kConfigs>("kc")) == Newtonsoft.Json.JsonConvert.SerializeObject(kc)), 10);
+        }
+
         public T Do<T>(Func<T> step) => (T)Main.Invoke(step);
 
         public void Do(Action step) => Main.Invoke(step);
@@ -88,13 +137,27 @@ namespace IxreNix.Tests
         {
             Form[] before = Do(() => Application.OpenForms.Cast<Form>().ToArray());
             string title = null;
+            Exception failed = null;
             Task watcher = Task.Run(() =>
             {
                 Form dialog = Until(() => Application.OpenForms.Cast<Form>().ToArray().FirstOrDefault(f => !before.Contains(f) && f.Modal && f.Visible), 30);
-                dialog.Invoke((Action)(() => { title = dialog.Text; answer(dialog); }));
+                dialog.Invoke((Action)(() =>
+                {
+                    title = dialog.Text;
+                    try
+                    {
+                        answer(dialog);
+                    }
+                    catch (Exception e)
+                    {
+                        failed = e;
+                        dialog.DialogResult = DialogResult.Cancel;
+                    }
+                }));
             });
             handler();
             watcher.Wait();
+            if (failed != null) throw new Exception("answering " + title, failed);
             return title;
         }
 
@@ -114,8 +177,9 @@ namespace IxreNix.Tests
         public static Action<Form> Folder(string path) => dialog =>
         {
             TreeView tree = All<TreeView>(dialog).First();
-            tree.GetType().GetMethod("SetSelectedPath", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(tree, new object[] { path });
-            All<Button>(dialog).First(b => b.Text == "OK").PerformClick();
+            object folderDialog = tree.GetType().GetField("parentDialog", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(tree);
+            typeof(FolderBrowserDialog).GetField("selectedPath", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(folderDialog, path);
+            dialog.DialogResult = DialogResult.OK;
         };
 
         public static Action<Form> Press(string button) => dialog => All<Button>(dialog).First(b => b.Text == button).PerformClick();
