@@ -624,9 +624,10 @@ namespace IxreNix
                 File.WriteAllText(kFunc.LogPath, txtLog.Text.Replace("\n", "\r\n"), Encoding.UTF8);
             }));
 
-            // The outcome is judged only from the last stderr line. "Qavg" or "muxing" counts as
-            // success, and any unrecognised final line falls through to "Skip".
-            if (errData.Contains("Qavg") || errData.Contains("muxing"))
+            // The outcome is judged from the last stderr line. "Qavg" or "muxing" counts as
+            // success, and so does a clean exit (with FLAC the last line is the video encoder's
+            // summary); any unrecognised final line falls through to "Skip".
+            if (errData.Contains("Qavg") || errData.Contains("muxing") || ffmpeg.ExitCode == 0)
             {
                 if (InvokeRequired)
                 {

@@ -1,0 +1,224 @@
+using MetroFramework.Controls;
+using System;
+using System.Diagnostics;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Text.RegularExpressions;
+using System.Windows.Forms;
+using Xunit;
+
+namespace IxreNix.Tests
+{
+    /// <summary>
+    /// Encoding the checked rows, the queue menu, the process warning, preview and compare.
+    /// </summary>
+    [Collection("App")]
+    public class EncodeTests
+    {
+        private readonly App app;
+        private readonly string output;
+
+        public EncodeTests(App app)
+        {
+            this.app = app;
+            app.Reset();
+            output = Path.Combine(app.Data, "out-" + Guid.NewGuid().ToString("N"));
+            app.Do(() => app.Ctl<MetroTextBox>("txtOutput").Text = output);
+        }
+
+        private void Start() => app.Call("btnStart_Click", app.Ctl<MetroButton>("btnStart"), EventArgs.Empty);
+
+        private void Menu(string handler) => app.Click(handler);
+
+        /// <summary>
+        /// The encoder the program runs now, once it has started.
+        /// </summary>
+        private Process Encoder() => App.Until(() => app.Do(() =>
+        {
+            Process p = app.Get<Process>("ffmpeg");
+            return p != null && Process.GetProcessesByName("ffmpeg").Any(r => r.Id == p.Id) ? p : null;
+        }), 30);
+
+        private static char State(int pid) => File.ReadAllText($"/proc/{pid}/stat").Split(')')[1].Trim()[0];
+
+        private void Set<T>(string control, Action<T> change, Func<kQueue, bool> applied) where T : Control
+        {
+            T c = app.Ctl<T>(control);
+            app.Do(() => change(c));
+            App.Until(() => app.Kq.Where((k, i) => app.Do(() => app.Queue.Items[i].Selected)).All(applied), 10);
+        }
+
+        private string[] Toasts() => app.Do(() => Application.OpenForms.OfType<Notification>().Select(n =>
+            ((Label)typeof(Notification).GetField("lblBody", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(n)).Text).ToArray());
+
+        [Fact]
+        public void EncodesTheCheckedRowsToMp4AndMkvWithCrc32InTheNames()
+        {
+            app.Configs(c => c.IsCRC32 = true);
+            app.Add(app.Clip("e1.mp4"), app.Clip("e2.mkv"), app.Clip("e3.mp4"));
+            app.Do(() => app.Queue.Items[2].Checked = false);
+            app.Select(1);
+            Set<MetroComboBox>("cboAudioFormat", c => c.SelectedIndex = (int)AudioFormat.FLAC, k => k.Audio.Format == 1);
+            app.Select(0);
+
+            Start();
+            App.Until(() => app.Status(0) == "Done" && app.Status(1) == "Done", 60);
+
+            string[] files = Directory.GetFiles(output).Select(Path.GetFileName).OrderBy(f => f).ToArray();
+            Assert.Equal(2, files.Length);
+            Assert.Matches(@"^e1 \[[0-9A-F]{8}\]_1\.mp4$", files[0]);
+            Assert.Matches(@"^e2 \[[0-9A-F]{8}\]_2\.mkv$", files[1]);
+            foreach (string f in files)
+                Assert.Equal(Regex.Match(f, @"\[(.*)\]").Groups[1].Value, kHash.Calc(Path.Combine(output, f)));
+            MediaInfoLib.MediaInfo mi = new MediaInfoLib.MediaInfo();
+            mi.Open(Path.Combine(output, files[1]));
+            Assert.Equal("FLAC", mi.Get(MediaInfoLib.StreamKind.Audio, 0, "Format"));
+            mi.Open(Path.Combine(output, files[0]));
+            Assert.Equal("AAC", mi.Get(MediaInfoLib.StreamKind.Audio, 0, "Format"));
+
+            Assert.Equal("Ready", app.Status(2));
+            Assert.False(app.Do(() => app.Queue.Items[0].Checked));
+            TreeView details = app.Ctl<TreeView>("tvDetails");
+            Assert.Equal("e2.mkv", app.Do(() => details.Nodes[0].Text));
+            Assert.StartsWith("Input Size : ", app.Do(() => details.Nodes[0].Nodes[4].Text));
+            Assert.Equal(Path.Combine(output, files[1]), Notification.FilePath);
+            Assert.Contains("Your encode have been completed.", Toasts());
+        }
+
+        [Fact]
+        public void AnEncoderThisMachineLacksMarksTheRowError()
+        {
+            app.Add(app.Clip("n1.mp4"));
+            app.Select(0);
+            Set<MetroComboBox>("cboVideoEncoder", c => c.SelectedIndex = 3, k => k.Video.Encoder == 3);
+
+            Start();
+
+            App.Until(() => app.Status(0) == "Error", 60);
+            Assert.False(Directory.Exists(output) && Directory.GetFiles(output).Any());
+            Assert.Contains("Conversion failed!", Toasts());
+        }
+
+        [Fact]
+        public void AListedProgramRunningIsWarnedAboutBeforeTheEncodeStarts()
+        {
+            string obs = Path.Combine(app.Data, "obs");
+            File.Copy("/bin/sleep", obs, true);
+            Process.Start("chmod", "+x " + obs).WaitForExit();
+            Process running = Process.Start(obs, "60");
+            try
+            {
+                app.Add(app.Clip("w1.mp4"));
+                app.Select(0);
+
+                string title = app.Dialog(Start, App.Press("Cancel"));
+                Assert.Equal("Warning", title);
+                Assert.False(app.Do(() => app.Get<System.ComponentModel.BackgroundWorker>("bgThread").IsBusy));
+                Assert.Equal("Ready", app.Status(0));
+
+                app.Dialog(Start, dialog =>
+                {
+                    Assert.Contains("obs", App.All<ListBox>(dialog).Single().Items.Cast<string>());
+                    App.Press("Continue")(dialog);
+                });
+                App.Until(() => app.Status(0) == "Done", 60);
+            }
+            finally
+            {
+                running.Kill();
+            }
+        }
+
+        [Fact]
+        public void PauseStopsTheEncoderStartResumesItAndStopEndsTheQueue()
+        {
+            string slow = app.Clip("slow.mp4", "1280x720", 20);
+            app.Add(slow, slow);
+            app.Select(0, 1);
+            Set<MetroComboBox>("cboVideoPreset", c => c.SelectedIndex = 0, k => k.Video.Preset == 0);
+            app.Select(0);
+
+            Start();
+            Process encoder = Encoder();
+            Menu("tsmiPause_Click");
+            Assert.Equal("Pause", app.Status(0));
+            App.Until(() => State(encoder.Id) == 'T', 10);
+
+            Start();
+            App.Until(() => State(encoder.Id) != 'T', 10);
+
+            Menu("tsmiStop_Click");
+            App.Until(() => !app.Do(() => app.Get<System.ComponentModel.BackgroundWorker>("bgThread").IsBusy), 30);
+            Assert.Equal("Skip", app.Status(0));
+            Assert.Equal("Ready", app.Status(1));
+            Assert.Contains("Stop!!", Toasts());
+        }
+
+        [Fact]
+        public void SkipEndsTheCurrentEncodeAndGoesOnWithTheNext()
+        {
+            string slow = app.Clip("slow2.mp4", "1280x720", 20);
+            app.Add(slow, app.Clip("k2.mp4"));
+            app.Select(0);
+            Set<MetroComboBox>("cboVideoPreset", c => c.SelectedIndex = 0, k => k.Video.Preset == 0);
+
+            Start();
+            Process first = Encoder();
+            Menu("tsmiSkip_Click");
+
+            App.Until(() => app.Status(1) == "Done", 60);
+            Assert.Equal("Skip", app.Status(0));
+            Assert.True(first.HasExited);
+        }
+
+        [Fact]
+        public void StopAfterCurrentLetsTheCurrentEncodeFinish()
+        {
+            string clip = app.Clip("c1.mp4", "640x360", 6);
+            app.Add(clip, clip);
+            app.Select(0);
+
+            Start();
+            Encoder();
+            Menu("tsmiStopAfterCurrent_Click");
+
+            App.Until(() => !app.Do(() => app.Get<System.ComponentModel.BackgroundWorker>("bgThread").IsBusy), 60);
+            Assert.Equal("Done", app.Status(0));
+            Assert.Equal("Ready", app.Status(1));
+        }
+
+        [Fact]
+        public void Sdl2PreviewWhileEncodingAndMtInTheScript()
+        {
+            app.Configs(c => { c.IsSDL2 = true; c.IsMT = true; });
+            app.Add(app.Clip("v1.mp4", "640x360", 4));
+            app.Select(0);
+
+            Start();
+            Process encoder = Encoder();
+            string command = File.ReadAllText($"/proc/{encoder.Id}/cmdline").Replace('\0', ' ');
+            Assert.Contains("-f sdl2 IXRENIX", command);
+            string script = Directory.GetFiles(App.StartupFile("tmp"), "a_*.avs").OrderBy(File.GetLastWriteTime).Last();
+            Assert.Equal("DO_NOT_DELETE_ME(MT=True)", File.ReadAllText(script));
+
+            App.Until(() => app.Status(0) == "Done", 60);
+        }
+
+        [Fact]
+        public void PreviewAndCompareModesOpenThePlayerAndClearTheFlagWhenItCloses()
+        {
+            app.Add(app.Clip("pv.mp4", "320x240", 30));
+            app.Select(0);
+            foreach (string handler in new[] { "btnPreview_Click", "tsmiCompare1_Click", "tsmiCompare2_Click", "tsmiCompare3_Click", "tsmiCompare4_Click" })
+            {
+                app.Main.BeginInvoke((Action)(() => typeof(frmMain).GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(app.Main, new object[] { app.Main, EventArgs.Empty })));
+                Process player = App.Until(() => Process.GetProcessesByName("ffplay").FirstOrDefault(), 30);
+                Assert.Contains("-window_title [1] | 00:00:30 | pv.mp4", File.ReadAllText($"/proc/{player.Id}/cmdline").Replace('\0', ' '));
+                App.Until(() => app.Do(() => app.Queue.Items[0].SubItems[7].Text) == bool.TrueString, 10);
+                player.Kill();
+                App.Until(() => app.Do(() => app.Queue.Items[0].SubItems[7].Text) == bool.FalseString, 10);
+            }
+        }
+    }
+}
