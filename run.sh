@@ -6,4 +6,6 @@
 if [ -z "$DISPLAY" ]; then
     exec xvfb-run -a -s "-screen 0 1280x1024x24" bash -c 'trayer --edge bottom --align right --widthtype pixel --width 120 --height 24 & exec "$0" "$@"' "$0" "$@"
 fi
-exec mono "$root/build/IxreNix.exe" "$@"
+args=()
+for a in "$@"; do [ -e "$a" ] && a="$(realpath "$a")"; args+=("$a"); done
+cd "$root/build" && exec mono IxreNix.exe "${args[@]}"

@@ -19,12 +19,20 @@ namespace IxreNix.Tests
         public frmMain Main { get; }
         public string Data { get; } = Path.Combine(Path.GetTempPath(), "ixrenix-tests");
 
-        public App()
+        public App() : this(true)
         {
-            if (Directory.Exists(Data)) Directory.Delete(Data, true);
+        }
+
+        /// <param name="firstStart">No settings, recent settings or second language of an earlier run.</param>
+        internal App(bool firstStart)
+        {
+            if (firstStart)
+            {
+                if (Directory.Exists(Data)) Directory.Delete(Data, true);
+                foreach (string file in new[] { "configs.json", "recent.json" }) File.Delete(StartupFile(file));
+                File.WriteAllText(StartupFile("language", "Test.json"), "{ \"frmMain\": { \"txtSubtitle\": \"Choose a subtitle\" } }");
+            }
             Directory.CreateDirectory(Data);
-            // A first start: no settings or recent queue settings of an earlier run.
-            foreach (string file in new[] { "configs.json", "recent.json" }) File.Delete(Path.Combine(Application.StartupPath, file));
             Thread ui = new Thread(() =>
             {
                 kFileAssociation.Set();
@@ -39,7 +47,48 @@ namespace IxreNix.Tests
 
         public void Dispose()
         {
+            File.Delete(StartupFile("language", "Test.json"));
         }
+
+        /// <summary>
+        /// Runs a static test step in an AppDomain of its own, so the program can start and exit
+        /// there as often as a test needs without ending this one.
+        /// </summary>
+        public static void Isolated(Action step)
+        {
+            AppDomain domain = AppDomain.CreateDomain("run", null, AppDomain.CurrentDomain.SetupInformation);
+            try
+            {
+                Runner runner = (Runner)domain.CreateInstanceAndUnwrap(typeof(Runner).Assembly.FullName, typeof(Runner).FullName);
+                string failure = runner.Run(step.Method.DeclaringType.AssemblyQualifiedName, step.Method.Name);
+                if (failure != null) throw new Exception(failure);
+            }
+            finally
+            {
+                AppDomain.Unload(domain);
+            }
+        }
+
+        public class Runner : MarshalByRefObject
+        {
+            public string Run(string type, string method)
+            {
+                try
+                {
+                    Type.GetType(type).GetMethod(method, BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic).Invoke(null, null);
+                    return null;
+                }
+                catch (TargetInvocationException e)
+                {
+                    return e.InnerException.ToString();
+                }
+            }
+        }
+
+        /// <summary>
+        /// Waits until the program has ended, as after Exit.
+        /// </summary>
+        public void Ended() => Until(() => Application.OpenForms.Count == 0, 30);
 
         /// <summary>
         /// An empty queue, the default settings and configs.json, and an empty shell log.
@@ -72,6 +121,12 @@ namespace IxreNix.Tests
         /// Adds files through Add Files and its dialog, as a user does.
         /// </summary>
         public void Add(params string[] paths) => Dialog(() => Click("tsmiAddFiles_Click"), Files(paths));
+
+        /// <summary>
+        /// The texts of the toasts open now.
+        /// </summary>
+        public string[] Toasts() => Do(() => Application.OpenForms.OfType<Notification>().Select(n =>
+            ((Label)typeof(Notification).GetField("lblBody", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(n)).Text).ToArray());
 
         public static string ShellLog => Environment.GetEnvironmentVariable("IXRENIX_SHELL_LOG") ?? "/tmp/ixrenix-shell.log";
 

@@ -49,9 +49,6 @@ namespace IxreNix.Tests
             App.Until(() => app.Kq.Where((k, i) => app.Do(() => app.Queue.Items[i].Selected)).All(applied), 10);
         }
 
-        private string[] Toasts() => app.Do(() => Application.OpenForms.OfType<Notification>().Select(n =>
-            ((Label)typeof(Notification).GetField("lblBody", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(n)).Text).ToArray());
-
         [Fact]
         public void EncodesTheCheckedRowsToMp4AndMkvWithCrc32InTheNames()
         {
@@ -83,7 +80,7 @@ namespace IxreNix.Tests
             Assert.Equal("e2.mkv", app.Do(() => details.Nodes[0].Text));
             Assert.StartsWith("Input Size : ", app.Do(() => details.Nodes[0].Nodes[4].Text));
             Assert.Equal(Path.Combine(output, files[1]), Notification.FilePath);
-            Assert.Contains("Your encode have been completed.", Toasts());
+            Assert.Contains("Your encode have been completed.", app.Toasts());
         }
 
         [Fact]
@@ -97,7 +94,7 @@ namespace IxreNix.Tests
 
             App.Until(() => app.Status(0) == "Error", 60);
             Assert.False(Directory.Exists(output) && Directory.GetFiles(output).Any());
-            Assert.Contains("Conversion failed!", Toasts());
+            Assert.Contains("Conversion failed!", app.Toasts());
         }
 
         [Fact]
@@ -152,7 +149,7 @@ namespace IxreNix.Tests
             App.Until(() => !app.Do(() => app.Get<System.ComponentModel.BackgroundWorker>("bgThread").IsBusy), 30);
             Assert.Equal("Skip", app.Status(0));
             Assert.Equal("Ready", app.Status(1));
-            Assert.Contains("Stop!!", Toasts());
+            Assert.Contains("Stop!!", app.Toasts());
         }
 
         [Fact]
