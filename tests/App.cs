@@ -17,7 +17,7 @@ namespace IxreNix.Tests
     public class App : IDisposable
     {
         public frmMain Main { get; }
-        public string Data { get; } = Path.Combine(Path.GetTempPath(), "ixrenix-tests");
+        public static string Data { get; } = Path.Combine(Path.GetTempPath(), "ixrenix-tests");
 
         public App() : this(true)
         {
@@ -56,17 +56,11 @@ namespace IxreNix.Tests
         /// </summary>
         public static void Isolated(Action step)
         {
+            // The domain is not unloaded: Mono's Windows Forms cannot finalize its windows then.
             AppDomain domain = AppDomain.CreateDomain("run", null, AppDomain.CurrentDomain.SetupInformation);
-            try
-            {
-                Runner runner = (Runner)domain.CreateInstanceAndUnwrap(typeof(Runner).Assembly.FullName, typeof(Runner).FullName);
-                string failure = runner.Run(step.Method.DeclaringType.AssemblyQualifiedName, step.Method.Name);
-                if (failure != null) throw new Exception(failure);
-            }
-            finally
-            {
-                AppDomain.Unload(domain);
-            }
+            Runner runner = (Runner)domain.CreateInstanceAndUnwrap(typeof(Runner).Assembly.FullName, typeof(Runner).FullName);
+            string failure = runner.Run(step.Method.DeclaringType.AssemblyQualifiedName, step.Method.Name);
+            if (failure != null) throw new Exception(failure);
         }
 
         public class Runner : MarshalByRefObject
@@ -245,7 +239,7 @@ namespace IxreNix.Tests
         /// <summary>
         /// A short clip made by Debian's ffmpeg: testsrc picture and a sine tone.
         /// </summary>
-        public string Clip(string name, string size = "320x240", int seconds = 2)
+        public static string Clip(string name, string size = "320x240", int seconds = 2)
         {
             string path = Path.Combine(Data, name);
             System.Diagnostics.Process p = System.Diagnostics.Process.Start(new System.Diagnostics.ProcessStartInfo("/usr/bin/ffmpeg",

@@ -23,7 +23,7 @@ namespace IxreNix.Tests
         {
             this.app = app;
             app.Reset();
-            output = Path.Combine(app.Data, "out-" + Guid.NewGuid().ToString("N"));
+            output = Path.Combine(App.Data, "out-" + Guid.NewGuid().ToString("N"));
             app.Do(() => app.Ctl<MetroTextBox>("txtOutput").Text = output);
         }
 
@@ -53,7 +53,7 @@ namespace IxreNix.Tests
         public void EncodesTheCheckedRowsToMp4AndMkvWithCrc32InTheNames()
         {
             app.Configs(c => c.IsCRC32 = true);
-            app.Add(app.Clip("e1.mp4"), app.Clip("e2.mkv"), app.Clip("e3.mp4"));
+            app.Add(App.Clip("e1.mp4"), App.Clip("e2.mkv"), App.Clip("e3.mp4"));
             app.Do(() => app.Queue.Items[2].Checked = false);
             app.Select(1);
             Set<MetroComboBox>("cboAudioFormat", c => c.SelectedIndex = (int)AudioFormat.FLAC, k => k.Audio.Format == 1);
@@ -84,9 +84,24 @@ namespace IxreNix.Tests
         }
 
         [Fact]
+        public void TheScriptGetsACopyOfTheSubtitleWhoseUnknownStylesBecomeDefault()
+        {
+            string clip = App.Clip("as1.mp4"), sub = Path.Combine(App.Data, "as1.ass");
+            File.WriteAllLines(sub, new[] { "[V4+ Styles]", "Style: Default,Arial,20", "Style: Sign,Arial,20", "[Events]",
+                "Dialogue: 0,0:00:00.00,0:00:01.00,Sign,,0,0,0,,Kept", "Dialogue: 0,0:00:01.00,0:00:02.00,Lost,,0,0,0,,Changed" });
+            app.Add(clip);
+
+            app.Call("FunctionAVS", 0, "sub.avs", 0);
+
+            string[] copy = File.ReadAllLines(App.StartupFile("tmp", "s_sub.ass"));
+            Assert.Equal("Dialogue: 0,0:00:00.00,0:00:01.00,Sign,,0,0,0,,Kept", copy[4]);
+            Assert.Equal("Dialogue: 0,0:00:01.00,0:00:02.00,Default,,0,0,0,,Changed", copy[5]);
+        }
+
+        [Fact]
         public void AnEncoderThisMachineLacksMarksTheRowError()
         {
-            app.Add(app.Clip("n1.mp4"));
+            app.Add(App.Clip("n1.mp4"));
             app.Select(0);
             Set<MetroComboBox>("cboVideoEncoder", c => c.SelectedIndex = 3, k => k.Video.Encoder == 3);
 
@@ -100,13 +115,13 @@ namespace IxreNix.Tests
         [Fact]
         public void AListedProgramRunningIsWarnedAboutBeforeTheEncodeStarts()
         {
-            string obs = Path.Combine(app.Data, "obs");
+            string obs = Path.Combine(App.Data, "obs");
             File.Copy("/bin/sleep", obs, true);
             Process.Start("chmod", "+x " + obs).WaitForExit();
             Process running = Process.Start(obs, "60");
             try
             {
-                app.Add(app.Clip("w1.mp4"));
+                app.Add(App.Clip("w1.mp4"));
                 app.Select(0);
 
                 string title = app.Dialog(Start, App.Press("Cancel"));
@@ -130,7 +145,7 @@ namespace IxreNix.Tests
         [Fact]
         public void PauseStopsTheEncoderStartResumesItAndStopEndsTheQueue()
         {
-            string slow = app.Clip("slow.mp4", "1280x720", 20);
+            string slow = App.Clip("slow.mp4", "1280x720", 20);
             app.Add(slow, slow);
             app.Select(0, 1);
             Set<MetroComboBox>("cboVideoPreset", c => c.SelectedIndex = 0, k => k.Video.Preset == 0);
@@ -155,8 +170,8 @@ namespace IxreNix.Tests
         [Fact]
         public void SkipEndsTheCurrentEncodeAndGoesOnWithTheNext()
         {
-            string slow = app.Clip("slow2.mp4", "1280x720", 20);
-            app.Add(slow, app.Clip("k2.mp4"));
+            string slow = App.Clip("slow2.mp4", "1280x720", 20);
+            app.Add(slow, App.Clip("k2.mp4"));
             app.Select(0);
             Set<MetroComboBox>("cboVideoPreset", c => c.SelectedIndex = 0, k => k.Video.Preset == 0);
 
@@ -172,7 +187,7 @@ namespace IxreNix.Tests
         [Fact]
         public void StopAfterCurrentLetsTheCurrentEncodeFinish()
         {
-            string clip = app.Clip("c1.mp4", "640x360", 6);
+            string clip = App.Clip("c1.mp4", "640x360", 6);
             app.Add(clip, clip);
             app.Select(0);
 
@@ -189,7 +204,7 @@ namespace IxreNix.Tests
         public void Sdl2PreviewWhileEncodingAndMtInTheScript()
         {
             app.Configs(c => { c.IsSDL2 = true; c.IsMT = true; });
-            app.Add(app.Clip("v1.mp4", "640x360", 4));
+            app.Add(App.Clip("v1.mp4", "640x360", 4));
             app.Select(0);
 
             Start();
@@ -205,7 +220,7 @@ namespace IxreNix.Tests
         [Fact]
         public void PreviewAndCompareModesOpenThePlayerAndClearTheFlagWhenItCloses()
         {
-            app.Add(app.Clip("pv.mp4", "320x240", 30));
+            app.Add(App.Clip("pv.mp4", "320x240", 30));
             app.Select(0);
             foreach (string handler in new[] { "btnPreview_Click", "tsmiCompare1_Click", "tsmiCompare2_Click", "tsmiCompare3_Click", "tsmiCompare4_Click" })
             {

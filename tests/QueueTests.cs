@@ -24,15 +24,15 @@ namespace IxreNix.Tests
         [Fact]
         public void AddFilesTakesVideosOnlyAndLoadsTheSameNamedSubtitle()
         {
-            string a = app.Clip("q1.mp4"), b = app.Clip("q2.mkv");
-            File.WriteAllText(Path.Combine(app.Data, "q1.ass"), "[Script Info]");
-            File.WriteAllText(Path.Combine(app.Data, "notes.txt"), "not a video");
+            string a = App.Clip("q1.mp4"), b = App.Clip("q2.mkv");
+            File.WriteAllText(Path.Combine(App.Data, "q1.ass"), "[Script Info]");
+            File.WriteAllText(Path.Combine(App.Data, "notes.txt"), "not a video");
 
-            app.Add(a, b, Path.Combine(app.Data, "notes.txt"));
+            app.Add(a, b, Path.Combine(App.Data, "notes.txt"));
 
             Assert.Equal(new[] { "q1.mp4", "q2.mkv" }, app.Do(() => app.Queue.Items.Cast<ListViewItem>().Select(i => i.Text).ToArray()));
             Assert.Equal(new[] { "q1.mp4", "q2.mkv" }, app.Kq.Select(k => k.File));
-            Assert.Equal(Path.Combine(app.Data, "q1") + ".ass", app.Kq[0].Subtitle.File.Replace('\\', '/'));
+            Assert.Equal(Path.Combine(App.Data, "q1") + ".ass", app.Kq[0].Subtitle.File.Replace('\\', '/'));
             Assert.Equal(Environment.ProcessorCount.ToString(), app.Kq[0].System.Threads);
             Assert.True(int.Parse(app.Kq[0].System.Cores) > 0 && int.Parse(app.Kq[0].System.Ram) > 0);
 
@@ -45,10 +45,10 @@ namespace IxreNix.Tests
         [Fact]
         public void AddFolderQueuesTheVideosInIt()
         {
-            string folder = Path.Combine(app.Data, "folder");
+            string folder = Path.Combine(App.Data, "folder");
             Directory.CreateDirectory(folder);
-            File.Copy(app.Clip("f1.mp4"), Path.Combine(folder, "f1.mp4"), true);
-            File.Copy(app.Clip("f2.avi"), Path.Combine(folder, "f2.AVI"), true);
+            File.Copy(App.Clip("f1.mp4"), Path.Combine(folder, "f1.mp4"), true);
+            File.Copy(App.Clip("f2.avi"), Path.Combine(folder, "f2.AVI"), true);
             File.WriteAllText(Path.Combine(folder, "readme.txt"), "");
 
             app.Dialog(() => app.Click("tsmiAddFolder_Click"), App.Folder(folder));
@@ -59,7 +59,7 @@ namespace IxreNix.Tests
         [Fact]
         public void SelectingARowLoadsItsSettingsAndEditsGoBackToTheSelectedRows()
         {
-            string a = app.Clip("s1.mp4");
+            string a = App.Clip("s1.mp4");
             app.Add(a, a, a);
             MetroTrackBar quality = app.Ctl<MetroTrackBar>("tbVideo");
 
@@ -78,7 +78,7 @@ namespace IxreNix.Tests
         [Fact]
         public void EachFilePickerTakesItsOwnKindOfFile()
         {
-            string a = app.Clip("p1.mp4");
+            string a = App.Clip("p1.mp4");
             app.Add(a);
             app.Select(0);
             string[][] pickers =
@@ -100,7 +100,7 @@ namespace IxreNix.Tests
             foreach (string[] p in pickers)
             {
                 MetroTextBox box = app.Ctl<MetroTextBox>(p[0]);
-                string good = Path.Combine(app.Data, p[1]), bad = Path.Combine(app.Data, p[2]);
+                string good = Path.Combine(App.Data, p[1]), bad = Path.Combine(App.Data, p[2]);
                 File.WriteAllText(good, "");
                 File.WriteAllText(bad, "");
                 app.Do(() => box.Text = "");
@@ -109,13 +109,13 @@ namespace IxreNix.Tests
                 app.Dialog(() => app.Call(p[0] + "_ButtonClick", box, EventArgs.Empty), App.Files(good));
                 Assert.Equal(good, app.Do(() => box.Text));
             }
-            Assert.Equal(Path.Combine(app.Data, "sub.srt"), app.Kq[0].Subtitle.File);
+            Assert.Equal(Path.Combine(App.Data, "sub.srt"), app.Kq[0].Subtitle.File);
         }
 
         [Fact]
         public void DeleteRemovesSelectedRowsButNotWhileAPreviewIsOpen()
         {
-            string a = app.Clip("d1.mp4");
+            string a = App.Clip("d1.mp4");
             app.Add(a, a, a, a);
             ListView queue = app.Queue;
 
@@ -150,8 +150,8 @@ namespace IxreNix.Tests
         [Fact]
         public void OutputFoldersOfARowAndOfTheQueue()
         {
-            string a = app.Clip("o1.mp4");
-            string own = Path.Combine(app.Data, "own"), global = Path.Combine(app.Data, "global");
+            string a = App.Clip("o1.mp4");
+            string own = Path.Combine(App.Data, "own"), global = Path.Combine(App.Data, "global");
             Directory.CreateDirectory(own);
             Directory.CreateDirectory(global);
             app.Add(a, a);
@@ -176,8 +176,8 @@ namespace IxreNix.Tests
         [Fact]
         public void PlayInputAndOpenTheInputAndOutputFolders()
         {
-            string a = app.Clip("i1.mp4");
-            string own = Path.Combine(app.Data, "own2");
+            string a = App.Clip("i1.mp4");
+            string own = Path.Combine(App.Data, "own2");
             app.Add(a, a);
             app.Do(() => app.Ctl<MetroTextBox>("txtOutput").Text = "/srv/out");
             app.Do(() => { app.Kq[1].Output = own; app.Queue.Items[1].SubItems[6].Text = own; });
@@ -195,14 +195,14 @@ namespace IxreNix.Tests
             Assert.Contains("xdg-open " + a, log);
             Assert.Contains("explorer.exe /select," + a, log);
             Assert.Contains("explorer.exe /srv/out", log);
-            Assert.Contains("explorer.exe " + app.Data, log);
+            Assert.Contains("explorer.exe " + App.Data, log);
             Assert.Contains("explorer.exe " + own, log);
         }
 
         [Fact]
         public void MediaInfoShowsAReportInNotepadForEachSelectedRow()
         {
-            string a = app.Clip("m1.mp4", "640x360"), b = app.Clip("m2.mkv");
+            string a = App.Clip("m1.mp4", "640x360"), b = App.Clip("m2.mkv");
             app.Add(a, b);
             app.Select(0, 1);
 

@@ -101,7 +101,7 @@ namespace IxreNix.Tests
         [Fact]
         public void ProjectsNewOpenSaveAndSaveAs()
         {
-            string clip = app.Clip("pr.mp4"), project = Path.Combine(app.Data, "queue.kpj");
+            string clip = App.Clip("pr.mp4"), project = Path.Combine(App.Data, "queue.kpj");
             app.Click("tsmiNewProject_Click");
             app.Add(clip, clip);
             app.Select(1);
@@ -125,7 +125,7 @@ namespace IxreNix.Tests
             app.Click("tsmiSaveProject_Click");
             Assert.False(JsonConvert.DeserializeObject<List<kQueue>>(File.ReadAllText(project))[0].Checked);
 
-            string other = Path.Combine(app.Data, "other.kpj");
+            string other = Path.Combine(App.Data, "other.kpj");
             app.Dialog(() => app.Click("tsmiSaveasProject_Click"), App.Files(other));
             Assert.Equal(2, JsonConvert.DeserializeObject<List<kQueue>>(File.ReadAllText(other)).Count);
         }
@@ -133,8 +133,8 @@ namespace IxreNix.Tests
         [Fact]
         public void AProjectGivenToTheProgramIsImportedAndKpjIsRegistered()
         {
-            string clip = app.Clip("as.mp4"), project = Path.Combine(app.Data, "given.kpj");
-            File.WriteAllText(project, JsonConvert.SerializeObject(new[] { new kQueue { File = "as.mp4", Fullpath = app.Data, Type = ".mp4", Checked = true } }));
+            string clip = App.Clip("as.mp4"), project = Path.Combine(App.Data, "given.kpj");
+            File.WriteAllText(project, JsonConvert.SerializeObject(new[] { new kQueue { File = "as.mp4", Fullpath = App.Data, Type = ".mp4", Checked = true } }));
 
             kFileAssociation.kFile = project;
 
@@ -218,7 +218,7 @@ namespace IxreNix.Tests
         {
             App app = new App();
             app.Configs(c => c.AfterCompletion = (int)kPostProgress.Exit);
-            app.Add(app.Clip("ac.mp4"));
+            app.Add(App.Clip("ac.mp4"));
             app.Select(0);
             app.Call("btnStart_Click", app.Ctl<MetroButton>("btnStart"), EventArgs.Empty);
             app.Ended();

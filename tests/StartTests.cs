@@ -22,7 +22,7 @@ namespace IxreNix.Tests
             string template = kBase64.Decode(plugins.Function);
             Assert.Contains("{SOURCE_PATH}", template);
 
-            string clip = app.Clip("start.mp4");
+            string clip = App.Clip("start.mp4");
             app.Click("tsmiEmptyFile_Click");
             app.Call("AddFiles", clip);
             app.Call("FunctionAVS", 0, "start.avs", 0);
