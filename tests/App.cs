@@ -95,11 +95,6 @@ namespace IxreNix.Tests
             File.WriteAllText(ShellLog, "");
         }
 
-        /// <summary>
-        /// Control or other field of frmMain, to be used inside Do.
-        /// </summary>
-        public T Ctl<T>(string field) => Get<T>(field);
-
         public ListView Queue => Get<ListView>("lstQueue");
 
         internal System.Collections.Generic.List<kQueue> Kq => Get<System.Collections.Generic.List<kQueue>>("kq");

@@ -24,10 +24,10 @@ namespace IxreNix.Tests
             this.app = app;
             app.Reset();
             output = Path.Combine(App.Data, "out-" + Guid.NewGuid().ToString("N"));
-            app.Do(() => app.Ctl<MetroTextBox>("txtOutput").Text = output);
+            app.Do(() => app.Get<MetroTextBox>("txtOutput").Text = output);
         }
 
-        private void Start() => app.Call("btnStart_Click", app.Ctl<MetroButton>("btnStart"), EventArgs.Empty);
+        private void Start() => app.Call("btnStart_Click", app.Get<MetroButton>("btnStart"), EventArgs.Empty);
 
         private void Menu(string handler) => app.Click(handler);
 
@@ -44,7 +44,7 @@ namespace IxreNix.Tests
 
         private void Set<T>(string control, Action<T> change, Func<kQueue, bool> applied) where T : Control
         {
-            T c = app.Ctl<T>(control);
+            T c = app.Get<T>(control);
             app.Do(() => change(c));
             App.Until(() => app.Kq.Where((k, i) => app.Do(() => app.Queue.Items[i].Selected)).All(applied), 10);
         }
@@ -76,7 +76,7 @@ namespace IxreNix.Tests
 
             Assert.Equal("Ready", app.Status(2));
             Assert.False(app.Do(() => app.Queue.Items[0].Checked));
-            TreeView details = app.Ctl<TreeView>("tvDetails");
+            TreeView details = app.Get<TreeView>("tvDetails");
             Assert.Equal("e2.mkv", app.Do(() => details.Nodes[0].Text));
             Assert.StartsWith("Input Size : ", app.Do(() => details.Nodes[0].Nodes[4].Text));
             Assert.Equal(Path.Combine(output, files[1]), Notification.FilePath);

@@ -37,7 +37,7 @@ namespace IxreNix.Tests
             Assert.True(int.Parse(app.Kq[0].System.Cores) > 0 && int.Parse(app.Kq[0].System.Ram) > 0);
 
             app.Configs(c => c.IsAutoLoadSub = false);
-            app.Do(() => app.Ctl<MetroTextBox>("txtSubtitle").Text = "");
+            app.Do(() => app.Get<MetroTextBox>("txtSubtitle").Text = "");
             app.Add(a);
             Assert.Equal("", app.Kq[2].Subtitle.File);
         }
@@ -61,7 +61,7 @@ namespace IxreNix.Tests
         {
             string a = App.Clip("s1.mp4");
             app.Add(a, a, a);
-            MetroTrackBar quality = app.Ctl<MetroTrackBar>("tbVideo");
+            MetroTrackBar quality = app.Get<MetroTrackBar>("tbVideo");
 
             app.Select(0, 2);
             app.Do(() => quality.Value = 25);
@@ -70,9 +70,9 @@ namespace IxreNix.Tests
 
             app.Select(1);
             App.Until(() => app.Do(() => quality.Value) == 20, 10);
-            Assert.True(app.Do(() => app.Ctl<MetroTabControl>("tcQueue").Visible));
+            Assert.True(app.Do(() => app.Get<MetroTabControl>("tcQueue").Visible));
             app.Select();
-            App.Until(() => !app.Do(() => app.Ctl<MetroTabControl>("tcQueue").Visible), 10);
+            App.Until(() => !app.Do(() => app.Get<MetroTabControl>("tcQueue").Visible), 10);
         }
 
         [Fact]
@@ -99,7 +99,7 @@ namespace IxreNix.Tests
             };
             foreach (string[] p in pickers)
             {
-                MetroTextBox box = app.Ctl<MetroTextBox>(p[0]);
+                MetroTextBox box = app.Get<MetroTextBox>(p[0]);
                 string good = Path.Combine(App.Data, p[1]), bad = Path.Combine(App.Data, p[2]);
                 File.WriteAllText(good, "");
                 File.WriteAllText(bad, "");
@@ -120,10 +120,10 @@ namespace IxreNix.Tests
             ListView queue = app.Queue;
 
             app.Select(1, 2);
-            app.Call("btnDel_Click", app.Ctl<MetroButton>("btnDel"), EventArgs.Empty);
-            Assert.True(app.Do(() => app.Ctl<ContextMenuStrip>("cmsControlFileDelete").Visible));
-            Assert.Equal("Delete Queue (2 selected)", app.Do(() => app.Ctl<ToolStripMenuItem>("tsmiDeleteFile").Text));
-            app.Do(() => app.Ctl<ContextMenuStrip>("cmsControlFileDelete").Close());
+            app.Call("btnDel_Click", app.Get<MetroButton>("btnDel"), EventArgs.Empty);
+            Assert.True(app.Do(() => app.Get<ContextMenuStrip>("cmsControlFileDelete").Visible));
+            Assert.Equal("Delete Queue (2 selected)", app.Do(() => app.Get<ToolStripMenuItem>("tsmiDeleteFile").Text));
+            app.Do(() => app.Get<ContextMenuStrip>("cmsControlFileDelete").Close());
             app.Click("tsmiDeleteFile_Click");
             Assert.Equal(2, app.Kq.Count);
             Assert.Equal(2, app.Do(() => queue.Items.Count));
@@ -133,9 +133,9 @@ namespace IxreNix.Tests
             app.Do(() => queue.Items[1].SubItems[7].Text = bool.TrueString);
             app.Call("lstQueue_KeyDown", queue, new KeyEventArgs(Keys.Delete));
             Assert.Equal(2, app.Kq.Count);
-            string warning = app.Dialog(() => app.Call("btnDel_Click", app.Ctl<MetroButton>("btnDel"), EventArgs.Empty), App.Press("OK"));
+            string warning = app.Dialog(() => app.Call("btnDel_Click", app.Get<MetroButton>("btnDel"), EventArgs.Empty), App.Press("OK"));
             Assert.Equal("MsgBox", warning);
-            Assert.False(app.Do(() => app.Ctl<ContextMenuStrip>("cmsControlFileDelete").Enabled));
+            Assert.False(app.Do(() => app.Get<ContextMenuStrip>("cmsControlFileDelete").Enabled));
 
             app.Do(() => queue.Items[1].SubItems[7].Text = bool.FalseString);
             app.Call("lstQueue_KeyDown", queue, new KeyEventArgs(Keys.Delete));
@@ -163,10 +163,10 @@ namespace IxreNix.Tests
             Assert.Null(app.Kq[0].Output);
 
             app.Dialog(() => app.Click("txtOutput_ButtonClick"), App.Folder(global));
-            Assert.Equal(global, app.Do(() => app.Ctl<MetroTextBox>("txtOutput").Text));
+            Assert.Equal(global, app.Do(() => app.Get<MetroTextBox>("txtOutput").Text));
 
-            app.Do(() => app.Ctl<MetroToggle>("togSameInput").Checked = true);
-            Assert.False(app.Do(() => app.Ctl<MetroTextBox>("txtOutput").Enabled));
+            app.Do(() => app.Get<MetroToggle>("togSameInput").Checked = true);
+            Assert.False(app.Do(() => app.Get<MetroTextBox>("txtOutput").Enabled));
 
             app.Click("tsmiClearOutput_Click");
             Assert.Equal("", app.Kq[1].Output);
@@ -179,14 +179,14 @@ namespace IxreNix.Tests
             string a = App.Clip("i1.mp4");
             string own = Path.Combine(App.Data, "own2");
             app.Add(a, a);
-            app.Do(() => app.Ctl<MetroTextBox>("txtOutput").Text = "/srv/out");
+            app.Do(() => app.Get<MetroTextBox>("txtOutput").Text = "/srv/out");
             app.Do(() => { app.Kq[1].Output = own; app.Queue.Items[1].SubItems[6].Text = own; });
 
             app.Select(0);
             app.Click("tsmiPlayInput_Click");
             app.Click("tsmiOpenInput_Click");
             app.Click("tsmiOpenOutput_Click");
-            app.Do(() => app.Ctl<MetroToggle>("togSameInput").Checked = true);
+            app.Do(() => app.Get<MetroToggle>("togSameInput").Checked = true);
             app.Click("tsmiOpenOutput_Click");
             app.Select(1);
             app.Click("tsmiOpenOutput_Click");

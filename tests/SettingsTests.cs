@@ -56,7 +56,7 @@ namespace IxreNix.Tests
         [Fact]
         public void OnTopToggleKeepsTheWindowOnTopAndSavesIt()
         {
-            MetroToggle toggle = app.Ctl<MetroToggle>("togOntop");
+            MetroToggle toggle = app.Get<MetroToggle>("togOntop");
             app.Do(() => toggle.Checked = true);
             Assert.True(app.Do(() => app.Main.TopMost));
             Assert.True(Saved().IsTopMost);
@@ -67,11 +67,11 @@ namespace IxreNix.Tests
         [Fact]
         public void LanguageMenusListEachLanguageFileAndChoosingOneSavesIt()
         {
-            ToolStripMenuItem menu = app.Ctl<ToolStripMenuItem>("tsmiLanguage"), tray = app.Ctl<ToolStripMenuItem>("tsmiTrayLanguage");
+            ToolStripMenuItem menu = app.Get<ToolStripMenuItem>("tsmiLanguage"), tray = app.Get<ToolStripMenuItem>("tsmiTrayLanguage");
             Func<ToolStripMenuItem, string[]> items = m => app.Do(() => m.DropDownItems.Cast<ToolStripMenuItem>().Select(i => i.Text + (i.Checked ? "*" : "")).ToArray());
             Assert.Equal(new[] { "English*", "Test" }, items(menu));
             Assert.Equal(new[] { "English*", "Test" }, items(tray));
-            Assert.Equal("Title", app.Do(() => app.Ctl<MetroTextBox>("txtClipDeailsName").WaterMark));
+            Assert.Equal("Title", app.Do(() => app.Get<MetroTextBox>("txtClipDeailsName").WaterMark));
 
             app.Do(() => tray.DropDownItems[1].PerformClick());
 
@@ -105,7 +105,7 @@ namespace IxreNix.Tests
             app.Click("tsmiNewProject_Click");
             app.Add(clip, clip);
             app.Select(1);
-            app.Do(() => app.Ctl<MetroTrackBar>("tbVideo").Value = 25);
+            app.Do(() => app.Get<MetroTrackBar>("tbVideo").Value = 25);
             App.Until(() => app.Kq[1].Video.Quality == 25, 10);
             app.Select();
 
@@ -115,7 +115,7 @@ namespace IxreNix.Tests
 
             app.Click("tsmiNewProject_Click");
             Assert.Empty(app.Kq);
-            Assert.Equal(20, app.Do(() => app.Ctl<MetroTrackBar>("tbVideo").Value));
+            Assert.Equal(20, app.Do(() => app.Get<MetroTrackBar>("tbVideo").Value));
 
             app.Dialog(() => app.Click("tsmiOpenProject_Click"), App.Files(project));
             Assert.Equal(new[] { "pr.mp4", "pr.mp4" }, app.Do(() => app.Queue.Items.Cast<ListViewItem>().Select(i => i.Text).ToArray()));
@@ -150,7 +150,7 @@ namespace IxreNix.Tests
             kLink kl = new kLink();
             foreach (string link in new[] { "lblLinkLineDarkener", "lblLinkSharpen", "lblLinkWarpSharp", "lblLinkRemover", "metroLink8" })
             {
-                MetroLink control = app.Ctl<MetroLink>(link);
+                MetroLink control = app.Get<MetroLink>(link);
                 app.Do(() => typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(control, new object[] { EventArgs.Empty }));
             }
             app.Click("tsmiFeedBack_Click");
@@ -172,8 +172,8 @@ namespace IxreNix.Tests
             Assert.True(app.Do(() => app.Main.Visible));
 
             app.Do(() => typeof(NotifyIcon).GetMethod("OnMouseClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(notify, new object[] { new MouseEventArgs(MouseButtons.Right, 1, 0, 0, 0) }));
-            Assert.Equal("API V.1.0.0", app.Do(() => app.Ctl<ToolStripMenuItem>("tsmiTrayApiVersion").Text));
-            Assert.Same(app.Ctl<ContextMenuStrip>("cmsControlNotify"), app.Do(() => notify.ContextMenuStrip));
+            Assert.Equal("API V.1.0.0", app.Do(() => app.Get<ToolStripMenuItem>("tsmiTrayApiVersion").Text));
+            Assert.Same(app.Get<ContextMenuStrip>("cmsControlNotify"), app.Do(() => notify.ContextMenuStrip));
 
             app.Do(() => app.Main.Hide());
             app.Click("tsmiOpenMelnelia_Click");
@@ -189,8 +189,8 @@ namespace IxreNix.Tests
         private static void ExitAndRestart()
         {
             App first = new App();
-            first.Do(() => first.Ctl<MetroTrackBar>("tbVideo").Value = 25);
-            first.Do(() => first.Ctl<MetroToggle>("togOntop").Checked = true);
+            first.Do(() => first.Get<MetroTrackBar>("tbVideo").Value = 25);
+            first.Do(() => first.Get<MetroToggle>("togOntop").Checked = true);
             File.WriteAllText(App.StartupFile("tmp", "left.txt"), "");
             first.Click("tsmiExit_Click");
             first.Ended();
@@ -205,8 +205,8 @@ namespace IxreNix.Tests
         {
             ExitAndRestart();
             App second = new App(false);
-            Assert.Equal(25, second.Do(() => second.Ctl<MetroTrackBar>("tbVideo").Value));
-            Assert.True(second.Do(() => second.Ctl<MetroToggle>("togOntop").Checked && second.Main.TopMost));
+            Assert.Equal(25, second.Do(() => second.Get<MetroTrackBar>("tbVideo").Value));
+            Assert.True(second.Do(() => second.Get<MetroToggle>("togOntop").Checked && second.Main.TopMost));
             second.Click("tsmiExit_Click");
             second.Ended();
         }
@@ -220,7 +220,7 @@ namespace IxreNix.Tests
             app.Configs(c => c.AfterCompletion = (int)kPostProgress.Exit);
             app.Add(App.Clip("ac.mp4"));
             app.Select(0);
-            app.Call("btnStart_Click", app.Ctl<MetroButton>("btnStart"), EventArgs.Empty);
+            app.Call("btnStart_Click", app.Get<MetroButton>("btnStart"), EventArgs.Empty);
             app.Ended();
             Assert.True(File.Exists(App.StartupFile("recent.json")));
         }
