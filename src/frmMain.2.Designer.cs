@@ -916,6 +916,7 @@ namespace IxreNix {
             this.lblTroubleLink.TabIndex = 63;
             this.lblTroubleLink.Text = "click here";
             this.lblTroubleLink.UseSelectable = true;
+            this.lblTroubleLink.Click += new System.EventHandler(this.tsmiFeedBack_Click);
             // 
             // lblTrouble
             // 

@@ -91,13 +91,17 @@ namespace IxreNix
                 frmProcess.IsOK = false;
                 // If any running process name appears in kplugins.Proc, frmProcess asks for
                 // confirmation first. Encoding starts or resumes only if that dialog sets
-                // frmProcess.IsOK.
+                // frmProcess.IsOK. A process that ends while it is checked is passed over.
                 foreach (Process pc in Process.GetProcesses())
                 {
-                    if (kplugins.Proc.Contains(pc.ProcessName))
+                    try
                     {
-                        IsHideProgress = true;
+                        if (kplugins.Proc.Contains(pc.ProcessName))
+                        {
+                            IsHideProgress = true;
+                        }
                     }
+                    catch (InvalidOperationException) { }
                 }
                 if (IsHideProgress)
                 {
@@ -192,6 +196,10 @@ namespace IxreNix
         private void metroLink8_Click(object sender, EventArgs e)
         {
             kFunc.Open(kl.DebandingLink);
+        }
+        private void lblRemoverLink_Click(object sender, EventArgs e)
+        {
+            kFunc.Open(kl.SubRemoverLink);
         }
         private void cboVideoEncoder_SelectedIndexChanged(object sender, EventArgs e)
         {

@@ -806,6 +806,7 @@ namespace IxreNix
             this.lblRemoverLink.TabIndex = 63;
             this.lblRemoverLink.Text = "click here";
             this.lblRemoverLink.UseSelectable = true;
+            this.lblRemoverLink.Click += new System.EventHandler(this.lblRemoverLink_Click);
             // 
             // lblRemoverTUT
             // 

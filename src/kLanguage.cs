@@ -68,8 +68,8 @@ namespace IxreNix
                     // points at the same language in both.
                     toolStripMenuItem1.DropDownItems.Add(id).Click += (s, args) =>
                     {
-                        // Settings other than Lang come from kc as read at startup; they are not
-                        // read again on click.
+                        // Settings other than Lang are kept as configs.json holds them now.
+                        kc = JsonConvert.DeserializeObject<kConfigs>(File.ReadAllText($"{Application.StartupPath}\\configs.json"));
                         kConfigs d = new kConfigs
                         {
                             IsAutoLoadSub = kc.IsAutoLoadSub,
@@ -116,6 +116,7 @@ namespace IxreNix
 
                     toolStripMenuItem2.DropDownItems.Add(id).Click += (s, args) =>
                     {
+                        kc = JsonConvert.DeserializeObject<kConfigs>(File.ReadAllText($"{Application.StartupPath}\\configs.json"));
                         kConfigs d = new kConfigs
                         {
                             IsAutoLoadSub = kc.IsAutoLoadSub,

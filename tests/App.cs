@@ -48,6 +48,9 @@ namespace IxreNix.Tests
         public void Dispose()
         {
             File.Delete(StartupFile("language", "Test.json"));
+            // The program ends by its own Exit, so none of its windows is left to the finalizer.
+            Click("tsmiExit_Click");
+            Ended();
         }
 
         /// <summary>

@@ -72,14 +72,20 @@ namespace IxreNix.Tests
             Assert.Equal(new[] { "English*", "Test" }, items(menu));
             Assert.Equal(new[] { "English*", "Test" }, items(tray));
             Assert.Equal("Title", app.Do(() => app.Get<MetroTextBox>("txtClipDeailsName").WaterMark));
+            app.Configs(c => c.IsCRC32 = true);
 
             app.Do(() => tray.DropDownItems[1].PerformClick());
 
             Assert.Equal("Test", Saved().Lang);
+            Assert.True(Saved().IsCRC32);
             Assert.Equal(new[] { "English", "Test*" }, items(menu));
             Assert.Equal(new[] { "English", "Test*" }, items(tray));
             Assert.False(app.Do(() => tray.DropDownItems[1].Enabled));
             Assert.Contains("Please restart application for the applied changes to take effect.", app.Toasts());
+
+            app.Do(() => menu.DropDownItems[0].PerformClick());
+            Assert.Equal("English", Saved().Lang);
+            Assert.True(Saved().IsCRC32);
         }
 
         [Fact]
@@ -148,7 +154,7 @@ namespace IxreNix.Tests
         public void ExampleFeedbackAndLogLinksOpenTheirAddresses()
         {
             kLink kl = new kLink();
-            foreach (string link in new[] { "lblLinkLineDarkener", "lblLinkSharpen", "lblLinkWarpSharp", "lblLinkRemover", "metroLink8" })
+            foreach (string link in new[] { "lblLinkLineDarkener", "lblLinkSharpen", "lblLinkWarpSharp", "lblLinkRemover", "metroLink8", "lblRemoverLink", "lblTroubleLink" })
             {
                 MetroLink control = app.Get<MetroLink>(link);
                 app.Do(() => typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(control, new object[] { EventArgs.Empty }));
@@ -156,8 +162,8 @@ namespace IxreNix.Tests
             app.Click("tsmiFeedBack_Click");
             app.Call("txtLog_LinkClicked", app.Main, new LinkClickedEventArgs("https://log.example/a"));
 
-            string[] log = App.Until(() => App.Shell().Length >= 7 ? App.Shell() : null, 10);
-            Assert.Equal(new[] { kl.LineDarkenerLink, kl.SharpenLink, kl.WarpSharpLink, kl.NoiseRemoverLink, kl.DebandingLink, "https://feedback.example/messages", "https://log.example/a" }.Select(a => "xdg-open " + a).OrderBy(l => l), log.OrderBy(l => l));
+            string[] log = App.Until(() => App.Shell().Length >= 9 ? App.Shell() : null, 10);
+            Assert.Equal(new[] { kl.LineDarkenerLink, kl.SharpenLink, kl.WarpSharpLink, kl.NoiseRemoverLink, kl.DebandingLink, kl.SubRemoverLink, "https://feedback.example/messages", "https://feedback.example/messages", "https://log.example/a" }.Select(a => "xdg-open " + a).OrderBy(l => l), log.OrderBy(l => l));
         }
 
         [Fact]
@@ -191,6 +197,7 @@ namespace IxreNix.Tests
             App first = new App();
             first.Do(() => first.Get<MetroTrackBar>("tbVideo").Value = 25);
             first.Do(() => first.Get<MetroToggle>("togOntop").Checked = true);
+            Directory.CreateDirectory(App.StartupFile("tmp"));
             File.WriteAllText(App.StartupFile("tmp", "left.txt"), "");
             first.Click("tsmiExit_Click");
             first.Ended();
