@@ -127,13 +127,14 @@ namespace IxreNix.Tests
         public static string StartupFile(params string[] parts) => Path.Combine(new[] { Application.StartupPath }.Concat(parts).ToArray());
 
         /// <summary>
-        /// Writes configs.json as the settings dialog does; the main timer reads it on its next tick.
+        /// Writes configs.json as the settings dialog does, on the program's thread so the main
+        /// timer's read of it is not shared with the write; the timer reads it on its next tick.
         /// </summary>
         internal void Configs(Action<kConfigs> change)
         {
             kConfigs kc = new kConfigs();
             change(kc);
-            File.WriteAllText(StartupFile("configs.json"), Newtonsoft.Json.JsonConvert.SerializeObject(kc));
+            Do(() => File.WriteAllText(StartupFile("configs.json"), Newtonsoft.Json.JsonConvert.SerializeObject(kc)));
             Until(() => Do(() => Newtonsoft.Json.JsonConvert.SerializeObject(Get<kConfigs>("kc")) == Newtonsoft.Json.JsonConvert.SerializeObject(kc)), 10);
         }
 
