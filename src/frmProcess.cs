@@ -23,7 +23,20 @@ namespace IxreNix
         public frmProcess()
         {
             InitializeComponent();
-            lstProcess.Items.AddRange(Process.GetProcesses().Select(p => p.ProcessName).Where(FList.Contains).Distinct().ToArray());
+            // A process that ends while it is listed is passed over, as in frmMain's check.
+            lstProcess.Items.AddRange(Process.GetProcesses().Select(ProcessName).Where(FList.Contains).Distinct().ToArray());
+        }
+
+        private static string ProcessName(Process p)
+        {
+            try
+            {
+                return p.ProcessName;
+            }
+            catch (InvalidOperationException)
+            {
+                return null;
+            }
         }
 
         private void btnContinue_Click(object sender, EventArgs e)
