@@ -94,14 +94,10 @@ namespace IxreNix
                 // frmProcess.IsOK. A process that ends while it is checked is passed over.
                 foreach (Process pc in Process.GetProcesses())
                 {
-                    try
+                    if (kplugins.Proc.Contains(frmProcess.ProcessName(pc)))
                     {
-                        if (kplugins.Proc.Contains(pc.ProcessName))
-                        {
-                            IsHideProgress = true;
-                        }
+                        IsHideProgress = true;
                     }
-                    catch (InvalidOperationException) { }
                 }
                 if (IsHideProgress)
                 {

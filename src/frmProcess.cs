@@ -23,11 +23,14 @@ namespace IxreNix
         public frmProcess()
         {
             InitializeComponent();
-            // A process that ends while it is listed is passed over, as in frmMain's check.
             lstProcess.Items.AddRange(Process.GetProcesses().Select(ProcessName).Where(FList.Contains).Distinct().ToArray());
         }
 
-        private static string ProcessName(Process p)
+        /// <summary>
+        /// The process's name, or null for a process that ended while it was read, so the warning
+        /// and frmMain's check pass it over as a snapshot would.
+        /// </summary>
+        internal static string ProcessName(Process p)
         {
             try
             {
