@@ -211,11 +211,12 @@ public partial class frmMain : MetroForm {
                         errData = e.Data;
                         // Spaces are removed before matching, so "Duration: 00:23:40.05, start"
                         // becomes "Duration:00:23:40.05,start". The group then captures
-                        // "00:23:40.05", which parses to 1420.05 seconds.
+                        // "00:23:40.05", which parses to 1420.05 seconds; "N/A" leaves Duration as
+                        // it was.
                         var dur = Regex.Match(e.Data.Replace(" ", ""), @"Duration:(.*?),");
                         if (dur.Success)
                         {
-                            fileDetails.Duration = TimeSpan.Parse(dur.Groups[1].Value).TotalSeconds;
+                            if (TimeSpan.TryParse(dur.Groups[1].Value, out TimeSpan duration)) fileDetails.Duration = duration.TotalSeconds;
                             // The generated plugin is deleted once ffplay reports a duration,
                             // which means the source has opened. It is deleted again on exit, so
                             // Delete must tolerate being called twice.
@@ -520,13 +521,14 @@ public partial class frmMain : MetroForm {
 
     /// <summary>
     /// Loads kc from configs.json beside the executable. Any failure, such as a missing file, a
-    /// read error or invalid JSON, falls through to frmConfigs.Configs().
+    /// read error, invalid JSON or an empty file, falls through to frmConfigs.Configs() and kc
+    /// stays as it was.
     /// </summary>
     private void LoadConfigs() {
         try {
             // The whole file is read and deserialized into a new kConfigs. Nothing is merged into
             // an existing kc.
-            kc = JsonConvert.DeserializeObject<kConfigs>(File.ReadAllText(Application.StartupPath + @"\configs.json"));
+            kc = JsonConvert.DeserializeObject<kConfigs>(File.ReadAllText(Application.StartupPath + @"\configs.json")) ?? throw new JsonException("configs.json holds no settings");
         }
         catch {
             frmConfigs.Configs();

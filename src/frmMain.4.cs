@@ -496,7 +496,8 @@ namespace IxreNix
 
                     if (mDuration.Success)
                     {
-                        fileDetails.Duration = TimeSpan.Parse(mDuration.Groups[1].Value).TotalSeconds;
+                        // A source of unknown length prints "Duration: N/A"; Duration then stays 0.
+                        if (TimeSpan.TryParse(mDuration.Groups[1].Value, out TimeSpan duration)) fileDetails.Duration = duration.TotalSeconds;
                         KpluginsAPI.Delete();
                     }
 
@@ -511,9 +512,9 @@ namespace IxreNix
                         if (hwnd == new IntPtr(0)) hwnd = kFunc.FindWindow("SDL_app","IXRENIX");
                         fileDetails.Fps = mFPS.Groups[1].Value;
                         // The time, size, speed and fps captures are only checked indirectly. They
-                        // are read whenever "frame=" matched, and TimeSpan.Parse throws if the
-                        // time capture is empty.
-                        fileDetails.Time = TimeSpan.Parse(mTime.Groups[1].Value).TotalSeconds;
+                        // are read whenever "frame=" matched; a time the encoder cannot give yet,
+                        // such as "time=N/A", leaves Time as it was.
+                        if (TimeSpan.TryParse(mTime.Groups[1].Value, out TimeSpan time)) fileDetails.Time = time.TotalSeconds;
                         fileDetails.Size = mSize.Groups[1].Value;
                         fileDetails.Speed = mSpeed.Groups[1].Value;
                         // Duration is 0 until a "Duration:" line has been parsed, so a progress
@@ -523,12 +524,11 @@ namespace IxreNix
                         
                         try
                         {
-                            // The tick count is elapsed time scaled by the ratio of remaining to
+                            // The estimate is elapsed time scaled by the ratio of remaining to
                             // done seconds. For example, 60 s elapsed at Time 30 of Duration 120
-                            // gives 60 × 90 / 30 = 180 s left. Both seconds values are cast to
-                            // long first, so while Time is under one second the divisor is 0 and
-                            // the catch keeps the previous estimate.
-                            timeRemaining = TimeSpan.FromTicks((DateTime.Now.Subtract(startTime).Ticks) * ((long)fileDetails.Duration - (long)fileDetails.Time) / (long)fileDetails.Time);
+                            // gives 60 × 90 / 30 = 180 s left. While Time is 0 there is no rate
+                            // yet, and the catch keeps the previous estimate.
+                            timeRemaining = TimeSpan.FromSeconds(DateTime.Now.Subtract(startTime).TotalSeconds * (fileDetails.Duration - fileDetails.Time) / fileDetails.Time);
                         }
                         catch { }
  
@@ -538,10 +538,10 @@ namespace IxreNix
                         {
                             Invoke(new MethodInvoker(delegate
                             {
-                                // An estimate of one second or less is taken as finished. The row
-                                // shows 100% and the progress widgets are left untouched for that
-                                // line.
-                                if (fileDetails.TimeRemaining <= 1.0)
+                                // Once some time is encoded, an estimate of one second or less is
+                                // taken as finished. The row shows 100% and the progress widgets
+                                // are left untouched for that line.
+                                if (fileDetails.Time > 0 && fileDetails.TimeRemaining <= 1.0)
                                 {
                                     lstQueue.Items[idx].SubItems[2].Text = "100%";
                                 }

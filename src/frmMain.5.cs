@@ -385,14 +385,13 @@ namespace IxreNix
             {
                 e.Cancel = false;
                 SaveRecentSettings();
-                // Every process named ffmpeg is killed, including ones this program did not start.
-                // The Resume call on our own encoder follows the Kill in the same loop.
+                // Only our own encoder is killed; other programs' ffmpeg processes are left alone.
+                // The Resume call on our own encoder follows the Kill.
                 foreach (Process process in Process.GetProcessesByName("ffmpeg"))
                 {
-                    process.Kill();
                     if (ffmpeg != null)
                     {
-                        if(process.Id == ffmpeg.Id) kFFmpeg.Resume(process);
+                        if(process.Id == ffmpeg.Id) { process.Kill(); kFFmpeg.Resume(process); }
                     }
                 }
                 foreach (Process process in Process.GetProcessesByName("ffplay"))
@@ -482,16 +481,15 @@ namespace IxreNix
         {
             txtLogo.Enabled = togLogo.Checked;
             togLogoTime.Enabled = togLogo.Checked;
-            udLogoTimeSec.Enabled = togLogo.Checked;
+            udLogoTimeSec.Enabled = togLogo.Checked && !togLogoTime.Checked;
             txtLogo.Enabled = togLogo.Checked;
-            udLogoTimeSecMinute.Enabled = togLogo.Checked;
+            udLogoTimeSecMinute.Enabled = togLogo.Checked && !togLogoTime.Checked;
             cboLogoBlend.Enabled = togLogo.Checked;
             tbLogoOpacity.Enabled = togLogo.Checked;
             btnLogoFadeColor.Enabled = togLogo.Checked;
         }
         /// <summary>
-        /// The logo time inputs are enabled only when togLogoTime is off. togLogo_CheckedChanged
-        /// enables them without checking this toggle.
+        /// The logo time inputs are enabled only when togLogoTime is off.
         /// </summary>
         private void togLogoTime_CheckedChanged(object sender, EventArgs e)
         {
@@ -748,10 +746,9 @@ namespace IxreNix
         {
             foreach (Process process in Process.GetProcessesByName("ffmpeg"))
             {
-                process.Kill();
                 if (ffmpeg != null)
                 {
-                    if (process.Id == ffmpeg.Id) kFFmpeg.Resume(process);
+                    if (process.Id == ffmpeg.Id) { process.Kill(); kFFmpeg.Resume(process); }
                 }
             }
         }
@@ -759,10 +756,9 @@ namespace IxreNix
         {
             foreach (Process process in Process.GetProcessesByName("ffmpeg"))
             {
-                process.Kill();
                 if (ffmpeg != null)
                 {
-                    if (process.Id == ffmpeg.Id) kFFmpeg.Resume(process);
+                    if (process.Id == ffmpeg.Id) { process.Kill(); kFFmpeg.Resume(process); }
                 }
             }
             if (bgThread.WorkerSupportsCancellation)

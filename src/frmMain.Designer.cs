@@ -157,13 +157,15 @@ namespace IxreNix
 
         private void tsmiMediaInfo_Click(object sender, System.EventArgs e)
         {
-            int wrap = (int)Microsoft.Win32.Registry.GetValue(@"HKEY_CURRENT_USER\Software\Microsoft\Notepad", "fWrap", 1);
-            int fontsize = (int)Microsoft.Win32.Registry.GetValue(@"HKEY_CURRENT_USER\Software\Microsoft\Notepad", "iPointSize", 110);
-            string fontname = (string)Microsoft.Win32.Registry.GetValue(@"HKEY_CURRENT_USER\Software\Microsoft\Notepad", "lfFaceName", "Consolas");
+            // GetValue gives null when Notepad's key was never created, and the defaults then.
+            int wrap = (int)(Microsoft.Win32.Registry.GetValue(@"HKEY_CURRENT_USER\Software\Microsoft\Notepad", "fWrap", 1) ?? 1);
+            int fontsize = (int)(Microsoft.Win32.Registry.GetValue(@"HKEY_CURRENT_USER\Software\Microsoft\Notepad", "iPointSize", 110) ?? 110);
+            string fontname = (string)(Microsoft.Win32.Registry.GetValue(@"HKEY_CURRENT_USER\Software\Microsoft\Notepad", "lfFaceName", "Consolas") ?? "Consolas");
             Microsoft.Win32.RegistryKey wKey = Microsoft.Win32.Registry.CurrentUser.CreateSubKey(@"Software\Microsoft\Notepad");
             wKey.SetValue("fWrap", 1);
             wKey.SetValue("iPointSize", 110);
             wKey.SetValue("lfFaceName", "Consolas");
+            wKey.Close();
             if (lstQueue.SelectedItems.Count > 0)
             {
                 for (int i = 0; i < lstQueue.Items.Count; i++)
@@ -187,6 +189,7 @@ namespace IxreNix
             wKey.SetValue("fWrap", wrap);
             wKey.SetValue("iPointSize", fontsize);
             wKey.SetValue("lfFaceName", fontname);
+            wKey.Close();
         }
 
         private void tsmiSetOutput_Click(object sender, System.EventArgs e)

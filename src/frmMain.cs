@@ -550,11 +550,9 @@ namespace IxreNix
                         if (!result.Contains(m.Groups[4].Value))
                         {
 
-                            // Replace changes every occurrence of the style name in the line, not
-                            // only the style field. If the same text also appears in the start
-                            // time, the end time or the dialogue text, that text is replaced as
-                            // well.
-                            lines[i] = lines[i].Replace(m.Groups[4].Value, "Default");
+                            // Only the style field is replaced, so the same text in the times or
+                            // the dialogue text stays.
+                            lines[i] = lines[i].Remove(m.Groups[4].Index, m.Groups[4].Length).Insert(m.Groups[4].Index, "Default");
 
                         }
 

@@ -63,6 +63,7 @@ namespace IxreNix
                     MI.Close();
                     return height % 2 == 0 ? $"-x {height.ToString()} -y 720" : $"-x {(height + 1).ToString()} -y 720";
                 }
+                MI.Close();
             }
             catch { }
             return null;

@@ -9,8 +9,6 @@ export PATH="$root/stubs/bin:$PATH"
 export LD_LIBRARY_PATH="$root/build/native${LD_LIBRARY_PATH:+:$LD_LIBRARY_PATH}"
 # System.Management (WMI) ahead of Mono's.
 export MONO_PATH="$root/build/wmi${MONO_PATH:+:$MONO_PATH}"
-# Windows has Notepad's settings key, which Media Info reads before it writes it.
-mkdir -p "$HOME/.mono/registry/CurrentUser/software/microsoft/notepad"
 # Windows' C: drive, the default output folder "C:\": Mono takes C:\name as C:/name in the
 # working folder, so the program runs in build/, where C: is a folder.
 mkdir -p "$root/build/C:"

@@ -236,13 +236,26 @@ namespace IxreNix.Tests
             parent.Controls.Cast<Control>().SelectMany(c => new[] { c }.Concat(All<Control>(c))).OfType<T>().ToArray();
 
         /// <summary>
+        /// Another program's encoder: a process named ffmpeg that this program did not start.
+        /// </summary>
+        public static System.Diagnostics.Process OtherEncoder()
+        {
+            string other = Path.Combine(Data, "other", "ffmpeg");
+            Directory.CreateDirectory(Path.GetDirectoryName(other));
+            File.Copy("/bin/sleep", other, true);
+            System.Diagnostics.Process.Start("chmod", "+x " + other).WaitForExit();
+            return System.Diagnostics.Process.Start(other, "60");
+        }
+
+        /// <summary>
         /// A short clip made by Debian's ffmpeg: testsrc picture and a sine tone.
         /// </summary>
-        public static string Clip(string name, string size = "320x240", int seconds = 2)
+        /// <param name="options">Muxer options, e.g. "-live 1" for a Matroska file of unknown length.</param>
+        public static string Clip(string name, string size = "320x240", int seconds = 2, string options = "")
         {
             string path = Path.Combine(Data, name);
             System.Diagnostics.Process p = System.Diagnostics.Process.Start(new System.Diagnostics.ProcessStartInfo("/usr/bin/ffmpeg",
-                $"-loglevel error -y -f lavfi -i testsrc=duration={seconds}:size={size}:rate=25 -f lavfi -i sine=duration={seconds} -shortest -pix_fmt yuv420p -c:v libx264 -preset ultrafast \"{path}\"") { UseShellExecute = false });
+                $"-loglevel error -y -f lavfi -i testsrc=duration={seconds}:size={size}:rate=25 -f lavfi -i sine=duration={seconds} -shortest -pix_fmt yuv420p -c:v libx264 -preset ultrafast {options} \"{path}\"") { UseShellExecute = false });
             p.WaitForExit();
             return path;
         }

@@ -88,14 +88,14 @@ namespace IxreNix.Tests
         {
             string clip = App.Clip("as1.mp4"), sub = Path.Combine(App.Data, "as1.ass");
             File.WriteAllLines(sub, new[] { "[V4+ Styles]", "Style: Default,Arial,20", "Style: Sign,Arial,20", "[Events]",
-                "Dialogue: 0,0:00:00.00,0:00:01.00,Sign,,0,0,0,,Kept", "Dialogue: 0,0:00:01.00,0:00:02.00,Lost,,0,0,0,,Changed" });
+                "Dialogue: 0,0:00:00.00,0:00:01.00,Sign,,0,0,0,,Kept", "Dialogue: 0,0:00:01.00,0:00:02.00,Lost,,0,0,0,,Lost and found" });
             app.Add(clip);
 
             app.Call("FunctionAVS", 0, "sub.avs", 0);
 
             string[] copy = File.ReadAllLines(App.StartupFile("tmp", "s_sub.ass"));
             Assert.Equal("Dialogue: 0,0:00:00.00,0:00:01.00,Sign,,0,0,0,,Kept", copy[4]);
-            Assert.Equal("Dialogue: 0,0:00:01.00,0:00:02.00,Default,,0,0,0,,Changed", copy[5]);
+            Assert.Equal("Dialogue: 0,0:00:01.00,0:00:02.00,Default,,0,0,0,,Lost and found", copy[5]);
         }
 
         [Fact]
@@ -160,11 +160,20 @@ namespace IxreNix.Tests
             Start();
             App.Until(() => State(encoder.Id) != 'T', 10);
 
-            Menu("tsmiStop_Click");
-            App.Until(() => !app.Do(() => app.Get<System.ComponentModel.BackgroundWorker>("bgThread").IsBusy), 30);
-            Assert.Equal("Skip", app.Status(0));
-            Assert.Equal("Ready", app.Status(1));
-            Assert.Contains("Stop!!", app.Toasts());
+            Process other = App.OtherEncoder();
+            try
+            {
+                Menu("tsmiStop_Click");
+                App.Until(() => !app.Do(() => app.Get<System.ComponentModel.BackgroundWorker>("bgThread").IsBusy), 30);
+                Assert.Equal("Skip", app.Status(0));
+                Assert.Equal("Ready", app.Status(1));
+                Assert.Contains("Stop!!", app.Toasts());
+                Assert.False(other.HasExited);
+            }
+            finally
+            {
+                other.Kill();
+            }
         }
 
         [Fact]
@@ -177,11 +186,20 @@ namespace IxreNix.Tests
 
             Start();
             Process first = Encoder();
-            Menu("tsmiSkip_Click");
+            Process other = App.OtherEncoder();
+            try
+            {
+                Menu("tsmiSkip_Click");
 
-            App.Until(() => app.Status(1) == "Done", 60);
-            Assert.Equal("Skip", app.Status(0));
-            Assert.True(first.HasExited);
+                App.Until(() => app.Status(1) == "Done", 60);
+                Assert.Equal("Skip", app.Status(0));
+                Assert.True(first.HasExited);
+                Assert.False(other.HasExited);
+            }
+            finally
+            {
+                other.Kill();
+            }
         }
 
         [Fact]
@@ -214,6 +232,58 @@ namespace IxreNix.Tests
             string script = Directory.GetFiles(App.StartupFile("tmp"), "a_*.avs").OrderBy(File.GetLastWriteTime).Last();
             Assert.Equal("DO_NOT_DELETE_ME(MT=True)", File.ReadAllText(script));
 
+            App.Until(() => app.Status(0) == "Done", 60);
+        }
+
+        [Fact]
+        public void AProgressLineWithoutATimeOrUnderASecondShowsItsPercent()
+        {
+            string go = Path.Combine(App.Data, "go"), end = Path.Combine(App.Data, "end");
+            string encoder = App.StartupFile("codecs", "ffmpeg.exe"), kept = encoder + ".kept";
+            File.Copy(encoder, kept, true);
+            // An encoder whose first progress line has no time yet and whose next one is at 0.48 s.
+            File.WriteAllText(encoder, "#!/bin/bash\n" +
+                "echo '  Duration: 00:01:00.00, start: 0.000000, bitrate: 100 kb/s' >&2\n" +
+                "echo 'frame=    0 fps=0.0 q=0.0 size=       0kB time=N/A bitrate=N/A speed=N/A' >&2\n" +
+                $"until [ -e '{go}' ]; do sleep 0.1; done\n" +
+                "echo 'frame=   12 fps= 24 q=28.0 size=       1kB time=00:00:00.48 bitrate=  17.1kbits/s speed=0.96x' >&2\n" +
+                $"until [ -e '{end}' ]; do sleep 0.1; done\n" +
+                "exit 1\n");
+            try
+            {
+                app.Add(App.Clip("t1.mp4"));
+                app.Select(0);
+
+                Start();
+                App.Until(() => app.Status(0) == "0.00%", 30);
+                File.WriteAllText(go, "");
+                App.Until(() => app.Status(0) == "0.80%", 30);
+                File.WriteAllText(end, "");
+                App.Until(() => app.Status(0) == "Skip", 30);
+            }
+            finally
+            {
+                File.Copy(kept, encoder, true);
+                File.Delete(kept);
+                File.Delete(go);
+                File.Delete(end);
+            }
+        }
+
+        [Fact]
+        public void AClipOfUnknownLengthPreviewsAndEncodes()
+        {
+            app.Add(App.Clip("live.mkv", options: "-live 1"));
+            app.Select(0);
+
+            app.Main.BeginInvoke((Action)(() => typeof(frmMain).GetMethod("btnPreview_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(app.Main, new object[] { app.Main, EventArgs.Empty })));
+            Process player = App.Until(() => Process.GetProcessesByName("ffplay").FirstOrDefault(), 30);
+            // The plugin is deleted once the player has printed its "Duration: N/A" line.
+            App.Until(() => KpluginsAPI.AvsiPath != null && !File.Exists(KpluginsAPI.AvsiPath), 30);
+            player.Kill();
+            App.Until(() => app.Do(() => app.Queue.Items[0].SubItems[7].Text) == bool.FalseString, 10);
+
+            Start();
             App.Until(() => app.Status(0) == "Done", 60);
         }
 

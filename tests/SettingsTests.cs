@@ -199,8 +199,17 @@ namespace IxreNix.Tests
             first.Do(() => first.Get<MetroToggle>("togOntop").Checked = true);
             Directory.CreateDirectory(App.StartupFile("tmp"));
             File.WriteAllText(App.StartupFile("tmp", "left.txt"), "");
-            first.Click("tsmiExit_Click");
-            first.Ended();
+            System.Diagnostics.Process other = App.OtherEncoder();
+            try
+            {
+                first.Click("tsmiExit_Click");
+                first.Ended();
+                Assert.False(other.HasExited);
+            }
+            finally
+            {
+                other.Kill();
+            }
             Assert.Equal(25, JsonConvert.DeserializeObject<kQueue>(File.ReadAllText(App.StartupFile("recent.json"))).Video.Quality);
             Assert.Empty(Directory.GetFileSystemEntries(App.StartupFile("tmp")));
         }

@@ -165,7 +165,7 @@ namespace Costura
                     nullCache[e.Name] = true;
                 }
 
-                if (name.Flags == AssemblyNameFlags.Retargetable)
+                if ((name.Flags & AssemblyNameFlags.Retargetable) != 0)
                 {
                     assembly = Assembly.Load(name);
                 }
