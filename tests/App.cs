@@ -236,15 +236,17 @@ namespace IxreNix.Tests
             parent.Controls.Cast<Control>().SelectMany(c => new[] { c }.Concat(All<Control>(c))).OfType<T>().ToArray();
 
         /// <summary>
-        /// Another program's encoder: a process named ffmpeg that this program did not start.
+        /// Another program running under the given name, e.g. "ffmpeg": a copy of sleep that
+        /// this program did not start.
         /// </summary>
-        public static System.Diagnostics.Process OtherEncoder()
+        public static System.Diagnostics.Process Running(string name)
         {
-            string other = Path.Combine(Data, "other", "ffmpeg");
-            Directory.CreateDirectory(Path.GetDirectoryName(other));
-            File.Copy("/bin/sleep", other, true);
-            System.Diagnostics.Process.Start("chmod", "+x " + other).WaitForExit();
-            return System.Diagnostics.Process.Start(other, "60");
+            string path = Path.Combine(Data, name);
+            // Deleted rather than overwritten, as an earlier copy may still be ending.
+            File.Delete(path);
+            File.Copy("/bin/sleep", path);
+            System.Diagnostics.Process.Start("chmod", "+x " + path).WaitForExit();
+            return System.Diagnostics.Process.Start(path, "60");
         }
 
         /// <summary>

@@ -32,6 +32,11 @@ namespace IxreNix.Tests
         private void Menu(string handler) => app.Click(handler);
 
         /// <summary>
+        /// Clicks without waiting for the handler, which waits for the player it opens.
+        /// </summary>
+        private void Open(string handler) => app.Main.BeginInvoke((Action)(() => typeof(frmMain).GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(app.Main, new object[] { app.Main, EventArgs.Empty })));
+
+        /// <summary>
         /// The encoder the program runs now, once it has started.
         /// </summary>
         private Process Encoder() => App.Until(() => app.Do(() =>
@@ -115,10 +120,7 @@ namespace IxreNix.Tests
         [Fact]
         public void AListedProgramRunningIsWarnedAboutBeforeTheEncodeStarts()
         {
-            string obs = Path.Combine(App.Data, "obs");
-            File.Copy("/bin/sleep", obs, true);
-            Process.Start("chmod", "+x " + obs).WaitForExit();
-            Process running = Process.Start(obs, "60");
+            Process running = App.Running("obs");
             try
             {
                 app.Add(App.Clip("w1.mp4"));
@@ -160,7 +162,7 @@ namespace IxreNix.Tests
             Start();
             App.Until(() => State(encoder.Id) != 'T', 10);
 
-            Process other = App.OtherEncoder();
+            Process other = App.Running("ffmpeg");
             try
             {
                 Menu("tsmiStop_Click");
@@ -186,7 +188,7 @@ namespace IxreNix.Tests
 
             Start();
             Process first = Encoder();
-            Process other = App.OtherEncoder();
+            Process other = App.Running("ffmpeg");
             try
             {
                 Menu("tsmiSkip_Click");
@@ -276,7 +278,7 @@ namespace IxreNix.Tests
             app.Add(App.Clip("live.mkv", options: "-live 1"));
             app.Select(0);
 
-            app.Main.BeginInvoke((Action)(() => typeof(frmMain).GetMethod("btnPreview_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(app.Main, new object[] { app.Main, EventArgs.Empty })));
+            Open("btnPreview_Click");
             Process player = App.Until(() => Process.GetProcessesByName("ffplay").FirstOrDefault(), 30);
             // The plugin is deleted once the player has printed its "Duration: N/A" line.
             App.Until(() => KpluginsAPI.AvsiPath != null && !File.Exists(KpluginsAPI.AvsiPath), 30);
@@ -294,7 +296,7 @@ namespace IxreNix.Tests
             app.Select(0);
             foreach (string handler in new[] { "btnPreview_Click", "tsmiCompare1_Click", "tsmiCompare2_Click", "tsmiCompare3_Click", "tsmiCompare4_Click" })
             {
-                app.Main.BeginInvoke((Action)(() => typeof(frmMain).GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(app.Main, new object[] { app.Main, EventArgs.Empty })));
+                Open(handler);
                 Process player = App.Until(() => Process.GetProcessesByName("ffplay").FirstOrDefault(), 30);
                 Assert.Contains("-window_title [1] | 00:00:30 | pv.mp4", File.ReadAllText($"/proc/{player.Id}/cmdline").Replace('\0', ' '));
                 App.Until(() => app.Do(() => app.Queue.Items[0].SubItems[7].Text) == bool.TrueString, 10);

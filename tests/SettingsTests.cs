@@ -199,7 +199,7 @@ namespace IxreNix.Tests
             first.Do(() => first.Get<MetroToggle>("togOntop").Checked = true);
             Directory.CreateDirectory(App.StartupFile("tmp"));
             File.WriteAllText(App.StartupFile("tmp", "left.txt"), "");
-            System.Diagnostics.Process other = App.OtherEncoder();
+            System.Diagnostics.Process other = App.Running("ffmpeg");
             try
             {
                 first.Click("tsmiExit_Click");
