@@ -223,14 +223,14 @@ namespace IxreNix {
             this.grpCIR.ResumeLayout(false);
             this.grpCIR.PerformLayout();
             this.tpLogo.ResumeLayout(false);
-            this.groupBox19.ResumeLayout(false);
-            this.groupBox19.PerformLayout();
+            this.grpLogoSubtitle.ResumeLayout(false);
+            this.grpLogoSubtitle.PerformLayout();
             this.grpLogo.ResumeLayout(false);
             this.grpLogo.PerformLayout();
             this.grpLogoSetting.ResumeLayout(false);
             this.grpLogoSetting.PerformLayout();
-            this.groupBox21.ResumeLayout(false);
-            this.groupBox21.PerformLayout();
+            this.grpLogoTime.ResumeLayout(false);
+            this.grpLogoTime.PerformLayout();
             ((System.ComponentModel.ISupportInitialize)(this.udLogoTimeSecMinute)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.udLogoTimeSec)).EndInit();
             this.tpTransition.ResumeLayout(false);

@@ -229,7 +229,7 @@ namespace IxreNix {
             this.grpColorEnhancer.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left)
                         | System.Windows.Forms.AnchorStyles.Right)));
             this.grpColorEnhancer.BackColor = System.Drawing.Color.Transparent;
-            this.grpColorEnhancer.Controls.Add(this.metroLink8);
+            this.grpColorEnhancer.Controls.Add(this.lblLinkDebanding);
             this.grpColorEnhancer.Controls.Add(this.lblColorSaturationLevel);
             this.grpColorEnhancer.Controls.Add(this.lblColorContrastLevel);
             this.grpColorEnhancer.Controls.Add(this.lblColorSaturation);
@@ -249,18 +249,18 @@ namespace IxreNix {
             this.grpColorEnhancer.TabIndex = 51;
             this.grpColorEnhancer.TabStop = false;
             // 
-            // metroLink8
+            // lblLinkDebanding
             // 
-            this.metroLink8.FontWeight = MetroFramework.MetroLinkWeight.Light;
-            this.metroLink8.ForeColor = System.Drawing.Color.RoyalBlue;
-            this.metroLink8.Location = new System.Drawing.Point(74, 162);
-            this.metroLink8.Name = "metroLink8";
-            this.metroLink8.Size = new System.Drawing.Size(49, 15);
-            this.metroLink8.Style = MetroFramework.MetroColorStyle.Orange;
-            this.metroLink8.TabIndex = 51;
-            this.metroLink8.Text = "Example";
-            this.metroLink8.UseSelectable = true;
-            this.metroLink8.Click += new System.EventHandler(this.metroLink8_Click);
+            this.lblLinkDebanding.FontWeight = MetroFramework.MetroLinkWeight.Light;
+            this.lblLinkDebanding.ForeColor = System.Drawing.Color.RoyalBlue;
+            this.lblLinkDebanding.Location = new System.Drawing.Point(74, 162);
+            this.lblLinkDebanding.Name = "lblLinkDebanding";
+            this.lblLinkDebanding.Size = new System.Drawing.Size(49, 15);
+            this.lblLinkDebanding.Style = MetroFramework.MetroColorStyle.Orange;
+            this.lblLinkDebanding.TabIndex = 51;
+            this.lblLinkDebanding.Text = "Example";
+            this.lblLinkDebanding.UseSelectable = true;
+            this.lblLinkDebanding.Click += new System.EventHandler(this.lblLinkDebanding_Click);
             // 
             // lblColorSaturationLevel
             // 

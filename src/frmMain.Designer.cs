@@ -65,13 +65,13 @@ namespace IxreNix
             this.cboCIR = new MetroFramework.Controls.MetroComboBox();
             this.lblCIR = new MetroFramework.Controls.MetroLabel();
             this.tpLogo = new MetroFramework.Controls.MetroTabPage();
-            this.groupBox19 = new System.Windows.Forms.GroupBox();
+            this.grpLogoSubtitle = new System.Windows.Forms.GroupBox();
             this.togLogoSubtitle = new MetroFramework.Controls.MetroToggle();
             this.txtLogoSubtitle = new MetroFramework.Controls.MetroTextBox();
             this.lblLogoSubtitleFile = new MetroFramework.Controls.MetroLabel();
             this.lblLogoSubtitle = new MetroFramework.Controls.MetroLabel();
             this.grpLogo = new System.Windows.Forms.GroupBox();
-            this.metroLink1 = new MetroFramework.Controls.MetroLink();
+            this.lblHowtoUseLink = new MetroFramework.Controls.MetroLink();
             this.togLogo = new MetroFramework.Controls.MetroToggle();
             this.lblHowtoUse = new MetroFramework.Controls.MetroLabel();
             this.grpLogoSetting = new System.Windows.Forms.GroupBox();
@@ -83,7 +83,7 @@ namespace IxreNix
             this.lblLogoBlend = new MetroFramework.Controls.MetroLabel();
             this.cboLogoBlend = new MetroFramework.Controls.MetroComboBox();
             this.lblLogoSetting = new MetroFramework.Controls.MetroLabel();
-            this.groupBox21 = new System.Windows.Forms.GroupBox();
+            this.grpLogoTime = new System.Windows.Forms.GroupBox();
             this.lblLogoTimeAlways = new MetroFramework.Controls.MetroLabel();
             this.togLogoTime = new MetroFramework.Controls.MetroToggle();
             this.lblLogoShowTimeMinute = new MetroFramework.Controls.MetroLabel();
@@ -183,7 +183,7 @@ namespace IxreNix
             this.txtIntroTransition = new MetroFramework.Controls.MetroTextBox();
             this.tpVideo = new MetroFramework.Controls.MetroTabPage();
             this.grpColorEnhancer = new System.Windows.Forms.GroupBox();
-            this.metroLink8 = new MetroFramework.Controls.MetroLink();
+            this.lblLinkDebanding = new MetroFramework.Controls.MetroLink();
             this.lblColorSaturationLevel = new MetroFramework.Controls.MetroLabel();
             this.lblColorContrastLevel = new MetroFramework.Controls.MetroLabel();
             this.lblColorSaturation = new MetroFramework.Controls.MetroLabel();
@@ -352,10 +352,10 @@ namespace IxreNix
             ((System.ComponentModel.ISupportInitialize)(this.udRemoverTop)).BeginInit();
             this.grpCIR.SuspendLayout();
             this.tpLogo.SuspendLayout();
-            this.groupBox19.SuspendLayout();
+            this.grpLogoSubtitle.SuspendLayout();
             this.grpLogo.SuspendLayout();
             this.grpLogoSetting.SuspendLayout();
-            this.groupBox21.SuspendLayout();
+            this.grpLogoTime.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.udLogoTimeSecMinute)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.udLogoTimeSec)).BeginInit();
             this.tpTransition.SuspendLayout();
@@ -1076,7 +1076,7 @@ namespace IxreNix
             // 
             // tpLogo
             // 
-            this.tpLogo.Controls.Add(this.groupBox19);
+            this.tpLogo.Controls.Add(this.grpLogoSubtitle);
             this.tpLogo.Controls.Add(this.grpLogo);
             this.tpLogo.HorizontalScrollbar = true;
             this.tpLogo.HorizontalScrollbarBarColor = false;
@@ -1092,21 +1092,21 @@ namespace IxreNix
             this.tpLogo.VerticalScrollbarHighlightOnWheel = true;
             this.tpLogo.VerticalScrollbarSize = 12;
             // 
-            // groupBox19
+            // grpLogoSubtitle
             // 
-            this.groupBox19.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left)
+            this.grpLogoSubtitle.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left)
                         | System.Windows.Forms.AnchorStyles.Right)));
-            this.groupBox19.BackColor = System.Drawing.Color.Transparent;
-            this.groupBox19.Controls.Add(this.togLogoSubtitle);
-            this.groupBox19.Controls.Add(this.txtLogoSubtitle);
-            this.groupBox19.Controls.Add(this.lblLogoSubtitleFile);
-            this.groupBox19.Controls.Add(this.lblLogoSubtitle);
-            this.groupBox19.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-            this.groupBox19.Location = new System.Drawing.Point(13, 312);
-            this.groupBox19.Name = "groupBox19";
-            this.groupBox19.Size = new System.Drawing.Size(874, 68);
-            this.groupBox19.TabIndex = 60;
-            this.groupBox19.TabStop = false;
+            this.grpLogoSubtitle.BackColor = System.Drawing.Color.Transparent;
+            this.grpLogoSubtitle.Controls.Add(this.togLogoSubtitle);
+            this.grpLogoSubtitle.Controls.Add(this.txtLogoSubtitle);
+            this.grpLogoSubtitle.Controls.Add(this.lblLogoSubtitleFile);
+            this.grpLogoSubtitle.Controls.Add(this.lblLogoSubtitle);
+            this.grpLogoSubtitle.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.grpLogoSubtitle.Location = new System.Drawing.Point(13, 312);
+            this.grpLogoSubtitle.Name = "grpLogoSubtitle";
+            this.grpLogoSubtitle.Size = new System.Drawing.Size(874, 68);
+            this.grpLogoSubtitle.TabIndex = 60;
+            this.grpLogoSubtitle.TabStop = false;
             // 
             // togLogoSubtitle
             // 
@@ -1182,11 +1182,11 @@ namespace IxreNix
             this.grpLogo.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left)
                         | System.Windows.Forms.AnchorStyles.Right)));
             this.grpLogo.BackColor = System.Drawing.Color.Transparent;
-            this.grpLogo.Controls.Add(this.metroLink1);
+            this.grpLogo.Controls.Add(this.lblHowtoUseLink);
             this.grpLogo.Controls.Add(this.togLogo);
             this.grpLogo.Controls.Add(this.lblHowtoUse);
             this.grpLogo.Controls.Add(this.grpLogoSetting);
-            this.grpLogo.Controls.Add(this.groupBox21);
+            this.grpLogo.Controls.Add(this.grpLogoTime);
             this.grpLogo.Controls.Add(this.txtLogo);
             this.grpLogo.Controls.Add(this.lblLogoFile);
             this.InitializeComponentPart2();

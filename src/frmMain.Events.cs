@@ -189,7 +189,7 @@ namespace IxreNix
         {
             kFunc.Open(kl.NoiseRemoverLink);
         }
-        private void metroLink8_Click(object sender, EventArgs e)
+        private void lblLinkDebanding_Click(object sender, EventArgs e)
         {
             kFunc.Open(kl.DebandingLink);
         }

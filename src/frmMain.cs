@@ -232,14 +232,14 @@ namespace IxreNix
         private MetroLabel lblIntroTransitionAudioSec;
         private MetroLabel lblIntroTransitionAudio;
         private NumericUpDown udIntroTransitionAudioTime;
-        private GroupBox groupBox19;
+        private GroupBox grpLogoSubtitle;
         private MetroTextBox txtLogoSubtitle;
         private MetroLabel lblLogoSubtitleFile;
         private MetroLabel lblLogoSubtitle;
         private GroupBox grpLogo;
         private GroupBox grpLogoSetting;
         private MetroLabel lblLogoSetting;
-        private GroupBox groupBox21;
+        private GroupBox grpLogoTime;
         private MetroLabel lblLogoTimeAlways;
         private MetroToggle togLogoTime;
         private MetroLabel lblLogoShowTimeMinute;
@@ -297,7 +297,7 @@ namespace IxreNix
         private MetroToggle togLogoSubtitle;
         private MetroToggle togLogo;
         private MetroToggle togClipDetails;
-        private MetroLink metroLink8;
+        private MetroLink lblLinkDebanding;
         private MetroLabel lblVideoResize;
         private MetroComboBox cboVideoResize;
         private MetroLabel lblVideoSmooth;
@@ -324,7 +324,7 @@ namespace IxreNix
         private MetroToggle togEndCard;
         private MetroToggle togSubtitle;
         private MetroToggle togKaraoke;
-        private MetroLink metroLink1;
+        private MetroLink lblHowtoUseLink;
         private MetroLabel lblHowtoUse;
         private ToolStripMenuItem tsmiStop;
         private ContextMenuStrip cmsControlFile;

@@ -35,7 +35,7 @@ namespace IxreNix
         /// Loads every translation, adds one item per language to both menus, and marks defaultLang
         /// as current when it was loaded.
         /// </summary>
-        public static void InitializeLang(ToolStripMenuItem toolStripMenuItem1, ToolStripMenuItem toolStripMenuItem2, string defaultLang)
+        public static void InitializeLang(ToolStripMenuItem languageMenu, ToolStripMenuItem trayLanguageMenu, string defaultLang)
         {
             // If configs.json is missing or unreadable, kc keeps its default values after the
             // fallback below runs.
@@ -66,7 +66,7 @@ namespace IxreNix
 
                     // Each file adds exactly one item to each menu, in the same order, so index j
                     // points at the same language in both.
-                    toolStripMenuItem1.DropDownItems.Add(id).Click += (s, args) =>
+                    languageMenu.DropDownItems.Add(id).Click += (s, args) =>
                     {
                         // Settings other than Lang are kept as configs.json holds them now.
                         kc = JsonConvert.DeserializeObject<kConfigs>(File.ReadAllText($"{Application.StartupPath}\\configs.json"));
@@ -84,28 +84,28 @@ namespace IxreNix
                         // language.
                         File.WriteAllText($"{Application.StartupPath}\\configs.json", JsonConvert.SerializeObject(d, Formatting.Indented));
 
-                        for (int j = 0; j < toolStripMenuItem1.DropDownItems.Count; j++)
+                        for (int j = 0; j < languageMenu.DropDownItems.Count; j++)
                         {
-                            if (toolStripMenuItem1.DropDownItems[j].Text == id)
+                            if (languageMenu.DropDownItems[j].Text == id)
                             {
-                                ((ToolStripMenuItem)toolStripMenuItem1.DropDownItems[j]).Checked = true;
-                                toolStripMenuItem1.DropDownItems[j].Enabled = false;
+                                ((ToolStripMenuItem)languageMenu.DropDownItems[j]).Checked = true;
+                                languageMenu.DropDownItems[j].Enabled = false;
                             }
                             else
                             {
-                                ((ToolStripMenuItem)toolStripMenuItem1.DropDownItems[j]).Checked = false;
-                                toolStripMenuItem1.DropDownItems[j].Enabled = true;
+                                ((ToolStripMenuItem)languageMenu.DropDownItems[j]).Checked = false;
+                                languageMenu.DropDownItems[j].Enabled = true;
                             }
 
-                            if (toolStripMenuItem2.DropDownItems[j].Text == id)
+                            if (trayLanguageMenu.DropDownItems[j].Text == id)
                             {
-                                ((ToolStripMenuItem)toolStripMenuItem2.DropDownItems[j]).Checked = true;
-                                toolStripMenuItem2.DropDownItems[j].Enabled = false;
+                                ((ToolStripMenuItem)trayLanguageMenu.DropDownItems[j]).Checked = true;
+                                trayLanguageMenu.DropDownItems[j].Enabled = false;
                             }
                             else
                             {
-                                ((ToolStripMenuItem)toolStripMenuItem2.DropDownItems[j]).Checked = false;
-                                toolStripMenuItem2.DropDownItems[j].Enabled = true;
+                                ((ToolStripMenuItem)trayLanguageMenu.DropDownItems[j]).Checked = false;
+                                trayLanguageMenu.DropDownItems[j].Enabled = true;
                             }
                         }
 
@@ -114,7 +114,7 @@ namespace IxreNix
                         new Notification("IXRENIX", "Please restart application for the applied changes to take effect.", -1, NotifyType.System, ToastNotifications.FormAnimator.AnimationMethod.Slide, ToastNotifications.FormAnimator.AnimationDirection.Up, false).Show();
                     };
 
-                    toolStripMenuItem2.DropDownItems.Add(id).Click += (s, args) =>
+                    trayLanguageMenu.DropDownItems.Add(id).Click += (s, args) =>
                     {
                         kc = JsonConvert.DeserializeObject<kConfigs>(File.ReadAllText($"{Application.StartupPath}\\configs.json"));
                         kConfigs d = new kConfigs
@@ -129,28 +129,28 @@ namespace IxreNix
                         };
                         File.WriteAllText($"{Application.StartupPath}\\configs.json", JsonConvert.SerializeObject(d, Formatting.Indented));
 
-                        for (int j = 0; j < toolStripMenuItem2.DropDownItems.Count; j++)
+                        for (int j = 0; j < trayLanguageMenu.DropDownItems.Count; j++)
                         {
-                            if (toolStripMenuItem1.DropDownItems[j].Text == id)
+                            if (languageMenu.DropDownItems[j].Text == id)
                             {
-                                ((ToolStripMenuItem)toolStripMenuItem1.DropDownItems[j]).Checked = true;
-                                toolStripMenuItem1.DropDownItems[j].Enabled = false;
+                                ((ToolStripMenuItem)languageMenu.DropDownItems[j]).Checked = true;
+                                languageMenu.DropDownItems[j].Enabled = false;
                             }
                             else
                             {
-                                ((ToolStripMenuItem)toolStripMenuItem1.DropDownItems[j]).Checked = false;
-                                toolStripMenuItem1.DropDownItems[j].Enabled = true;
+                                ((ToolStripMenuItem)languageMenu.DropDownItems[j]).Checked = false;
+                                languageMenu.DropDownItems[j].Enabled = true;
                             }
 
-                            if (toolStripMenuItem2.DropDownItems[j].Text == id)
+                            if (trayLanguageMenu.DropDownItems[j].Text == id)
                             {
-                                ((ToolStripMenuItem)toolStripMenuItem2.DropDownItems[j]).Checked = true;
-                                toolStripMenuItem2.DropDownItems[j].Enabled = false;
+                                ((ToolStripMenuItem)trayLanguageMenu.DropDownItems[j]).Checked = true;
+                                trayLanguageMenu.DropDownItems[j].Enabled = false;
                             }
                             else
                             {
-                                ((ToolStripMenuItem)toolStripMenuItem2.DropDownItems[j]).Checked = false;
-                                toolStripMenuItem2.DropDownItems[j].Enabled = true;
+                                ((ToolStripMenuItem)trayLanguageMenu.DropDownItems[j]).Checked = false;
+                                trayLanguageMenu.DropDownItems[j].Enabled = true;
                             }
                         }
 
@@ -169,22 +169,22 @@ namespace IxreNix
             {
                 Lang = List[defaultLang];
 
-                for (int i = 0; i < toolStripMenuItem1.DropDownItems.Count; i++)
+                for (int i = 0; i < languageMenu.DropDownItems.Count; i++)
                 {
-                    if (toolStripMenuItem1.DropDownItems[i].Text == defaultLang)
+                    if (languageMenu.DropDownItems[i].Text == defaultLang)
                     {
-                        ((ToolStripMenuItem)toolStripMenuItem1.DropDownItems[i]).Checked = true;
+                        ((ToolStripMenuItem)languageMenu.DropDownItems[i]).Checked = true;
                         // Disabling the current item keeps it from being picked again.
-                        toolStripMenuItem1.DropDownItems[i].Enabled = false;
+                        languageMenu.DropDownItems[i].Enabled = false;
                     }
                 }
 
-                for (int i = 0; i < toolStripMenuItem2.DropDownItems.Count; i++)
+                for (int i = 0; i < trayLanguageMenu.DropDownItems.Count; i++)
                 {
-                    if (toolStripMenuItem2.DropDownItems[i].Text == defaultLang)
+                    if (trayLanguageMenu.DropDownItems[i].Text == defaultLang)
                     {
-                        ((ToolStripMenuItem)toolStripMenuItem2.DropDownItems[i]).Checked = true;
-                        toolStripMenuItem2.DropDownItems[i].Enabled = false;
+                        ((ToolStripMenuItem)trayLanguageMenu.DropDownItems[i]).Checked = true;
+                        trayLanguageMenu.DropDownItems[i].Enabled = false;
                     }
                 }
             }

@@ -154,7 +154,7 @@ namespace IxreNix.Tests
         public void ExampleFeedbackAndLogLinksOpenTheirAddresses()
         {
             kLink kl = new kLink();
-            foreach (string link in new[] { "lblLinkLineDarkener", "lblLinkSharpen", "lblLinkWarpSharp", "lblLinkRemover", "metroLink8", "lblRemoverLink", "lblTroubleLink" })
+            foreach (string link in new[] { "lblLinkLineDarkener", "lblLinkSharpen", "lblLinkWarpSharp", "lblLinkRemover", "lblLinkDebanding", "lblRemoverLink", "lblTroubleLink" })
             {
                 MetroLink control = app.Get<MetroLink>(link);
                 app.Do(() => typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(control, new object[] { EventArgs.Empty }));
