@@ -422,7 +422,6 @@ namespace IxreNix
         private void Command(int idx, string argments, string output)
         {
             //Variable
-            int pg = 0;
             bool sdlFlag = true;
             bool avsiFlag = true;
             string errData = string.Empty;
@@ -566,7 +565,6 @@ namespace IxreNix
                                     // Duration, or a zero Duration, would break this.
                                     psProgress.Value = (int)fileDetails.Percent;
                                     lstQueue.Items[idx].SubItems[2].Text = fileDetails.Percent.ToString("f2") + "%";
-                                    pg = (int)fileDetails.Percent;
 
                                     bgThread.ReportProgress((int)fileDetails.Percent);
                                 }
@@ -634,7 +632,7 @@ namespace IxreNix
                     Invoke(new MethodInvoker(delegate
                     {
                         //Create output file
-                        string @CRC32 = kc.IsCRC32 ? string.Format(" [{0}]", kHash.Calc(output)) : null;
+                        string CRC32 = kc.IsCRC32 ? string.Format(" [{0}]", kHash.Calc(output)) : null;
                         // Audio format index 0 maps to an .mp4 container. Every other index
                         // produces .mkv.
                         string format = kq[idx].Audio.Format == 0 ? ".mp4" : ".mkv";
@@ -730,8 +728,6 @@ namespace IxreNix
         private void InitializeLang(string defaultLang)
         {
             kLanguage.InitializeLang(tsmiLanguage, tsmiTrayLanguage, defaultLang);
-            kLanguage lang = new kLanguage();
-            Dictionary<string, string> ldic = new Dictionary<string, string>();
 
             Control c = this;
             Dictionary<string, string> list = kLanguage.Lang.frmMain;
@@ -803,8 +799,7 @@ namespace IxreNix
                     // unchanged between the reads.
                     kq.AddRange(JsonConvert.DeserializeObject<List<kQueue>>(File.ReadAllText(kFileAssociation.kFile)));
 
-                    var data = new List<kQueue>();
-                    data = JsonConvert.DeserializeObject<List<kQueue>>(File.ReadAllText(kFileAssociation.kFile));
+                    var data = JsonConvert.DeserializeObject<List<kQueue>>(File.ReadAllText(kFileAssociation.kFile));
 
                     for (var i = 0; i < data.Count; i++)
                     {

@@ -820,8 +820,7 @@ namespace IxreNix
                     // list rows. Both reads must yield the same list, or kq and lstQueue fall out
                     // of step.
                     kq.AddRange(JsonConvert.DeserializeObject<List<kQueue>>(File.ReadAllText(FileName)));
-                    List<kQueue> meta = new List<kQueue>();
-                    meta = JsonConvert.DeserializeObject<List<kQueue>>(File.ReadAllText(FileName));
+                    List<kQueue> meta = JsonConvert.DeserializeObject<List<kQueue>>(File.ReadAllText(FileName));
                     for (int a = 0; a < meta.Count; a++)
                     {
                         // The row layout matches what the rest of the form reads: column 0 is the

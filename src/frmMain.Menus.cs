@@ -223,7 +223,7 @@ namespace IxreNix
                 {
                     if (lstQueue.Items[i].Selected)
                     {
-                        kFunc.Open(string.Format("{0}", System.IO.Path.Combine(kq[i].Fullpath, kq[i].File)));
+                        kFunc.Open(System.IO.Path.Combine(kq[i].Fullpath, kq[i].File));
                     }
                 }
             }
@@ -254,18 +254,18 @@ namespace IxreNix
                         // Set output in list
                         if (lstQueue.Items[i].SubItems[6].Text != string.Empty)
                         {
-                            System.Diagnostics.Process.Start("explorer.exe", string.Format("{0}", kq[i].Output));
+                            System.Diagnostics.Process.Start("explorer.exe", kq[i].Output);
                         }
                         else
                         {
                             // fallback to other output
                             if (togSameInput.Checked)
                             {
-                                System.Diagnostics.Process.Start("explorer.exe", string.Format("{0}", kq[i].Fullpath));
+                                System.Diagnostics.Process.Start("explorer.exe", kq[i].Fullpath);
                             }
                             else
                             {
-                                System.Diagnostics.Process.Start("explorer.exe", string.Format("{0}", txtOutput.Text));
+                                System.Diagnostics.Process.Start("explorer.exe", txtOutput.Text);
                             }
                         }
                     }

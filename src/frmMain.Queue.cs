@@ -84,7 +84,7 @@ namespace IxreNix
 
             // g is the MD5 of the current time in seconds, as text. It names the script, the log
             // and the output file for this run, so all three share one identifier.
-            string g = String.Format("{0}",kFunc.CalcMD5(TimeSpan.FromTicks(DateTime.Now.Ticks).TotalSeconds.ToString()));
+            string g = kFunc.CalcMD5(TimeSpan.FromTicks(DateTime.Now.Ticks).TotalSeconds.ToString());
             string avsname = String.Format("{0}.avs", g);
             // The tmp folder under the start-up path must exist before the log path is set and
             // before any script is written into it.
@@ -142,8 +142,6 @@ namespace IxreNix
                     // The tmp folder is checked again because the output is written there as well.
                     if (!Directory.Exists(Path.Combine(Application.StartupPath, "tmp")))
                         Directory.CreateDirectory(Path.Combine(Application.StartupPath, "tmp"));
-                    Console.ForegroundColor = ConsoleColor.Yellow;
-                    Console.ResetColor();
                     // Double quotes in the title and author are escaped so they stay inside the
                     // quoted -metadata values. When clip details are off the value is null, and
                     // String.Format writes null as an empty string.

@@ -174,8 +174,6 @@ public partial class frmMain : MetroForm {
     private void CreateAVS(int i, string avsname, int mode=0) {
         kFileDetails fileDetails = new kFileDetails();
 
-        var errData = string.Empty;
-
         if (mode == 0) {
             FunctionAVS(i, avsname, 0);
         }
@@ -202,13 +200,11 @@ public partial class frmMain : MetroForm {
                 };
 
 
-                // This handler runs on a thread-pool thread, not on the UI thread. errData keeps
-                // only the last stderr line.
+                // This handler runs on a thread-pool thread, not on the UI thread.
                 ffplay.ErrorDataReceived += (s, e) =>
                 {
                     if (e.Data != null)
                     {
-                        errData = e.Data;
                         // Spaces are removed before matching, so "Duration: 00:23:40.05, start"
                         // becomes "Duration:00:23:40.05,start". The group then captures
                         // "00:23:40.05", which parses to 1420.05 seconds; "N/A" leaves Duration as

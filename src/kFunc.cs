@@ -54,8 +54,7 @@ namespace IxreNix
             {
                 MediaInfo MI = new MediaInfo();
                 MI.Open(filename);
-                var height = 0.0;
-                height = double.Parse(MI.Get(StreamKind.Video, 0, "Height"));
+                var height = double.Parse(MI.Get(StreamKind.Video, 0, "Height"));
 
                 if (height > 720)
                 {
@@ -137,8 +136,7 @@ namespace IxreNix
         /// </summary>
         public static void Rewrite(string file, string output, string[] content)
         {
-            byte[] bytes = new byte[2];
-            bytes = File.ReadAllBytes(file);
+            byte[] bytes = File.ReadAllBytes(file);
             if (bytes[0] == 80 && bytes[1] == 71)
             {
                 File.Copy(file, output, true);
@@ -228,8 +226,7 @@ namespace IxreNix
 
             MediaInfo MI = new MediaInfo();
             MI.Open(filename);
-            var height = 0.0;
-            height = double.Parse(MI.Get(StreamKind.Video, 0, "Height"));
+            var height = double.Parse(MI.Get(StreamKind.Video, 0, "Height"));
             if (height > 720)
             {
                 height = Math.Floor(float.Parse(MI.Get(StreamKind.Video, 0, "Width")) / (float.Parse(MI.Get(StreamKind.Video, 0, "Height")) / 720));
@@ -262,7 +259,7 @@ namespace IxreNix
         /// </summary>
         public static Color GetHexColor(string val)
         {
-            return (Color)ColorTranslator.FromHtml("#" + val);
+            return ColorTranslator.FromHtml("#" + val);
         }
 
         public static string GetColorHex(Panel val)
