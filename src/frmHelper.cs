@@ -92,7 +92,7 @@ namespace IxreNix
 
                 if (IsHelper)
                 {
-                    if (hWnd != new IntPtr(0))
+                    if (hWnd != IntPtr.Zero)
                     {
                         if (GetForegroundWindow() == hWnd && GetActiveWindowTitle() != "ffplay")
                         {

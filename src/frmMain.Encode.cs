@@ -431,7 +431,7 @@ namespace IxreNix
             DateTime startTime = DateTime.Now;
 
             kFileDetails fileDetails = new kFileDetails();
-            IntPtr hwnd = new IntPtr(0);
+            IntPtr hwnd = IntPtr.Zero;
 
             //SDL2 preview output
             string sdl2 = kc.IsSDL2 ? "-f sdl2 \"IXRENIX\"" : null;
@@ -468,7 +468,7 @@ namespace IxreNix
                     // exists. The flag is cleared here so later lines skip the window lookup.
                     if (sdlFlag)
                     {
-                        if (kFunc.CheckSDL() != (IntPtr)0)
+                        if (kFunc.CheckSDL() != IntPtr.Zero)
                         {
                             kFunc.Centre(Path.Combine(kq[idx].Fullpath,kq[idx].File),this);
                             kFunc.Centre(Path.Combine(kq[idx].Fullpath, kq[idx].File), this);
@@ -508,7 +508,7 @@ namespace IxreNix
                         // The preview window handle is looked up until it is found and then cached
                         // for the title updates. It stays zero when no preview output was
                         // requested.
-                        if (hwnd == new IntPtr(0)) hwnd = kFunc.FindWindow("SDL_app","IXRENIX");
+                        if (hwnd == IntPtr.Zero) hwnd = kFunc.FindWindow("SDL_app","IXRENIX");
                         fileDetails.Fps = mFPS.Groups[1].Value;
                         // The time, size, speed and fps captures are only checked indirectly. They
                         // are read whenever "frame=" matched; a time the encoder cannot give yet,
@@ -635,7 +635,7 @@ namespace IxreNix
                         string CRC32 = kc.IsCRC32 ? string.Format(" [{0}]", kHash.Calc(output)) : null;
                         // Audio format index 0 maps to an .mp4 container. Every other index
                         // produces .mkv.
-                        string format = kq[idx].Audio.Format == 0 ? ".mp4" : ".mkv";
+                        string format = kq[idx].Audio.Format == (int)AudioFormat.AAC ? ".mp4" : ".mkv";
                         // The output folder is chosen in this order: the item's own output column
                         // (index 6) if it is not empty, then the source folder (index 5) when
                         // "same as input" is on, and otherwise the global output box.

@@ -117,7 +117,7 @@ namespace IxreNix
         private void cboAudioFormat_SelectedIndexChanged(object sender, System.EventArgs e)
         {
             cboAudioQuality.Items.Clear();
-            if (cboAudioFormat.SelectedIndex == 0)
+            if (cboAudioFormat.SelectedIndex == (int)AudioFormat.AAC)
             {
                 cboAudioQuality.Items.AddRange(new object[] {
                     "128 Kbps Dafault",

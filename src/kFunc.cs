@@ -367,7 +367,7 @@ namespace IxreNix
                 $@"256k",
                 $@"320k"
             };
-            if (enc == 0)
+            if (enc == (int)AudioFormat.AAC)
             {
                 return $@"-c:a aac -b:a {Quality[val]}";
             }
