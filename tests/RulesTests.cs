@@ -5,7 +5,7 @@ using Xunit;
 namespace IxreNix.Tests
 {
     /// <summary>
-    /// The rules the jobs rest on: media probing, encoder option tables and the CRC32.
+    /// The rules encoding rests on: media probing, encoder option tables and the CRC32.
     /// </summary>
     public class RulesTests
     {

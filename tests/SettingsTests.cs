@@ -188,7 +188,7 @@ namespace IxreNix.Tests
     }
 
     /// <summary>
-    /// Jobs that end the program or need a second start, each in an AppDomain of its own.
+    /// Exit, restart and a second start, each in an AppDomain of its own.
     /// </summary>
     public class RestartTests
     {
