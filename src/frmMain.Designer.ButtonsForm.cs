@@ -115,7 +115,7 @@ namespace IxreNix {
             this.btnStop.UseCustomForeColor = true;
             this.btnStop.UseSelectable = true;
             this.btnStop.UseStyleColors = true;
-            this.btnStop.Click += new System.EventHandler(this.btnPause_Click);
+            this.btnStop.Click += new System.EventHandler(this.btnStop_Click);
             // 
             // btnDel
             // 

@@ -166,7 +166,7 @@ namespace IxreNix
             pos = button.PointToScreen(pos);
             cmsControlFile.Show(pos);
         }
-        private void btnPause_Click(object sender, EventArgs e)
+        private void btnStop_Click(object sender, EventArgs e)
         {
             Button button = (Button)sender;
             Point pos = new Point(0, button.Height + 1);
@@ -515,28 +515,28 @@ namespace IxreNix
         /// </summary>
         private string[] OpenFiles(string title, MediaType type, bool multi)
         {
-            string kFilterIndex = string.Empty;
+            string kFilter = string.Empty;
             switch (type)
             {
                 case MediaType.Subtitle:
-                    kFilterIndex = "Type Files (*.ass;*.srt;*.ssa;*.sup)|*.ass;*.srt;*.ssa;*.sup"; break;
+                    kFilter = "Type Files (*.ass;*.srt;*.ssa;*.sup)|*.ass;*.srt;*.ssa;*.sup"; break;
                 case MediaType.Intro:
-                    kFilterIndex = "Type Files (*.mp4;*.mkv;*.avi;*.wmv;*.mov;*.mpg;*.png;*.jpg)|*.mp4;*.mkv;*.avi;*.wmv;*.mov;*.mpg;*.png;*.jpg"; break;
+                    kFilter = "Type Files (*.mp4;*.mkv;*.avi;*.wmv;*.mov;*.mpg;*.png;*.jpg)|*.mp4;*.mkv;*.avi;*.wmv;*.mov;*.mpg;*.png;*.jpg"; break;
                 case MediaType.IntroMusic:
-                    kFilterIndex = "Type Files (*.aac;*.mp3;*.wma;*.flac)|*.aac;*.mp3;*.wma;*.flac"; break;
+                    kFilter = "Type Files (*.aac;*.mp3;*.wma;*.flac)|*.aac;*.mp3;*.wma;*.flac"; break;
                 case MediaType.Logo:
-                    kFilterIndex = "Type Files (*.png;*.mov)|*.png;*.mov"; break;
+                    kFilter = "Type Files (*.png;*.mov)|*.png;*.mov"; break;
                 case MediaType.Transition:
-                    kFilterIndex = "Type Files (*.mov)|*.mov"; break;
+                    kFilter = "Type Files (*.mov)|*.mov"; break;
                 case MediaType.Project:
-                    kFilterIndex = "Melnelia Project|*.kpj"; break;
+                    kFilter = "Melnelia Project|*.kpj"; break;
                 default:
-                    kFilterIndex = "Type Files (*.mp4;*.mkv;*.avi;*.wmv;*.mov;*.mpg)|*.mp4;*.mkv;*.avi;*.wmv;*.mov;*.mpg"; break;
+                    kFilter = "Type Files (*.mp4;*.mkv;*.avi;*.wmv;*.mov;*.mpg)|*.mp4;*.mkv;*.avi;*.wmv;*.mov;*.mpg"; break;
             }
             OpenFileDialog kOpenFileDialog = new OpenFileDialog()
             {
                 Title = title,
-                Filter = kFilterIndex,
+                Filter = kFilter,
                 Multiselect = multi
             };
             if (kOpenFileDialog.ShowDialog(this) == DialogResult.OK)
@@ -779,13 +779,13 @@ namespace IxreNix
         }
         private void tsmiAddFolder_Click(object sender, EventArgs e)
         {
-            kFolderBrowser kFolderBrowser = new kFolderBrowser()
+            kFolderBrowser dialog = new kFolderBrowser()
             {
                 Title = "Add Folder"
             };
-            if (kFolderBrowser.ShowDialog(this) == DialogResult.OK)
+            if (dialog.ShowDialog(this) == DialogResult.OK)
             {
-                foreach (string FileName in Directory.GetFiles(kFolderBrowser.DirectoryPath))
+                foreach (string FileName in Directory.GetFiles(dialog.DirectoryPath))
                 {
                     if (kFileExtension.Source.Contains(Path.GetExtension(FileName).ToLower()))
                     {
@@ -846,18 +846,18 @@ namespace IxreNix
         }
         private void tsmiSaveasProject_Click(object sender, EventArgs e)
         {
-            SaveFileDialog SaveFileDialog = new SaveFileDialog()
+            SaveFileDialog dialog = new SaveFileDialog()
             {
                 Title = "Save as",
                 Filter = "Melnelia Project|*.kpj"
             };
-            if (SaveFileDialog.ShowDialog(this) == DialogResult.OK)
+            if (dialog.ShowDialog(this) == DialogResult.OK)
             {
                 UpdateChecked();
                 // UpdateChecked runs first so the checkbox states in the list are copied into kq
                 // before it is serialized.
-                File.WriteAllText(SaveFileDialog.FileName, JsonConvert.SerializeObject(kq, Newtonsoft.Json.Formatting.None));
-                project = SaveFileDialog.FileName;
+                File.WriteAllText(dialog.FileName, JsonConvert.SerializeObject(kq, Newtonsoft.Json.Formatting.None));
+                project = dialog.FileName;
             }
         }
         private void tsmiEmptyFile_Click(object sender, EventArgs e)

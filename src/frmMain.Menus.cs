@@ -172,15 +172,15 @@ namespace IxreNix
                 {
                     if (lstQueue.Items[i].Selected)
                     {
-                        string squish = string.Empty;
+                        string report = string.Empty;
                         MediaInfoLib.MediaInfo media = new MediaInfoLib.MediaInfo();
 
                         media.Open(System.IO.Path.Combine(kq[i].Fullpath, kq[i].File));
                         media.Option("Complete", "1");
-                        squish += media.Inform();
+                        report += media.Inform();
                         media.Close();
 
-                        kNotepadHelper.ShowMessage(squish, kq[i].File);
+                        kNotepadHelper.ShowMessage(report, kq[i].File);
 
                     }
                 }
