@@ -14,14 +14,13 @@ namespace IxreNix
         [DllImport("kernel32.dll")]
         private static extern bool GetPhysicallyInstalledSystemMemory(out long TotalMemoryInKilobytes);
         /// <summary>
-        /// Installed RAM in megabytes; integer division truncates before the cast, e.g. 16777216 KB
-        /// gives "16384".
+        /// Installed RAM in whole megabytes, e.g. 16777216 KB gives "16384".
         /// </summary>
         public static string GetMemoryTotal()
         {
             long memKb;
             GetPhysicallyInstalledSystemMemory(out memKb);
-            return ((double)(memKb / 1024)).ToString();
+            return (memKb / 1024).ToString();
         }
 
         public static string Cores()

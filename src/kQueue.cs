@@ -106,7 +106,7 @@ namespace IxreNix
                 MI.Open(filename);
                 // Width is height / H * W, floored. For example, 1080 with "16:9" gives 1080 / 9 *
                 // 16 = 1920.
-                double param = Math.Floor((double)(float.Parse(MI.Get(MediaInfoLib.StreamKind.Video, 0, "Height")) / float.Parse(MI.Get(MediaInfoLib.StreamKind.Video, 0, "DisplayAspectRatio/String").Split(':')[1]) * float.Parse(MI.Get(MediaInfoLib.StreamKind.Video, 0, "DisplayAspectRatio/String").Split(':')[0])));
+                double param = Math.Floor(float.Parse(MI.Get(MediaInfoLib.StreamKind.Video, 0, "Height")) / float.Parse(MI.Get(MediaInfoLib.StreamKind.Video, 0, "DisplayAspectRatio/String").Split(':')[1]) * float.Parse(MI.Get(MediaInfoLib.StreamKind.Video, 0, "DisplayAspectRatio/String").Split(':')[0]));
                 // Odd widths are raised to the next even number. For example, 480 with "16:9"
                 // gives 853.33, floored to 853, returned as 854.
                 return param % 2 == 0 ? param.ToString() : (param + 1).ToString();
