@@ -47,6 +47,16 @@ namespace IxreNix.Tests
 
         private static char State(int pid) => File.ReadAllText($"/proc/{pid}/stat").Split(')')[1].Trim()[0];
 
+        /// <summary>
+        /// The player the program has started, once it runs; players of other programs, running or
+        /// ended, are passed over.
+        /// </summary>
+        private static Process Player() => App.Until(() => Process.GetProcessesByName("ffplay").FirstOrDefault(p =>
+        {
+            try { return File.ReadAllText($"/proc/{p.Id}/stat").Split(')')[1].Trim().Split(' ')[1] == Process.GetCurrentProcess().Id.ToString(); }
+            catch (IOException) { return false; }
+        }), 30);
+
         private void Set<T>(string control, Action<T> change, Func<kQueue, bool> applied) where T : Control
         {
             T c = app.Get<T>(control);
@@ -279,7 +289,7 @@ namespace IxreNix.Tests
             app.Select(0);
 
             Open("btnPreview_Click");
-            Process player = App.Until(() => Process.GetProcessesByName("ffplay").FirstOrDefault(), 30);
+            Process player = Player();
             // The plugin is deleted once the player has printed its "Duration: N/A" line.
             App.Until(() => KpluginsAPI.AvsiPath != null && !File.Exists(KpluginsAPI.AvsiPath), 30);
             player.Kill();
@@ -297,7 +307,7 @@ namespace IxreNix.Tests
             foreach (string handler in new[] { "btnPreview_Click", "tsmiCompare1_Click", "tsmiCompare2_Click", "tsmiCompare3_Click", "tsmiCompare4_Click" })
             {
                 Open(handler);
-                Process player = App.Until(() => Process.GetProcessesByName("ffplay").FirstOrDefault(), 30);
+                Process player = Player();
                 Assert.Contains("-window_title [1] | 00:00:30 | pv.mp4", File.ReadAllText($"/proc/{player.Id}/cmdline").Replace('\0', ' '));
                 App.Until(() => app.Do(() => app.Queue.Items[0].SubItems[7].Text) == bool.TrueString, 10);
                 player.Kill();
