@@ -237,7 +237,7 @@ namespace IxreNix
                 {
                     if (lstQueue.Items[i].Selected)
                     {
-                        System.Diagnostics.Process.Start("explorer.exe", string.Format("/select,{0}", System.IO.Path.Combine(kq[i].Fullpath, kq[i].File)));
+                        kFunc.Explorer(string.Format("/select,{0}", System.IO.Path.Combine(kq[i].Fullpath, kq[i].File)));
                     }
                 }
             }
@@ -254,18 +254,18 @@ namespace IxreNix
                         // Set output in list
                         if (lstQueue.Items[i].SubItems[6].Text != string.Empty)
                         {
-                            System.Diagnostics.Process.Start("explorer.exe", kq[i].Output);
+                            kFunc.Explorer(kq[i].Output);
                         }
                         else
                         {
                             // fallback to other output
                             if (togSameInput.Checked)
                             {
-                                System.Diagnostics.Process.Start("explorer.exe", kq[i].Fullpath);
+                                kFunc.Explorer(kq[i].Fullpath);
                             }
                             else
                             {
-                                System.Diagnostics.Process.Start("explorer.exe", txtOutput.Text);
+                                kFunc.Explorer(txtOutput.Text);
                             }
                         }
                     }

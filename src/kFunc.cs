@@ -249,6 +249,16 @@ namespace IxreNix
             else Process.Start(target);
         }
 
+        /// <summary>
+        /// Runs explorer.exe with the arguments as given. Mono splits them by shell rules, in which
+        /// a backslash escapes the next character, so off Windows each backslash is doubled.
+        /// </summary>
+        public static void Explorer(string arguments)
+        {
+            if (Environment.OSVersion.Platform == PlatformID.Unix) arguments = arguments.Replace("\\", "\\\\");
+            Process.Start("explorer.exe", arguments);
+        }
+
         public static void SDL(IntPtr hwnd, string text)
         {
             SetWindowText(hwnd, text);

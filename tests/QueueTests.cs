@@ -179,10 +179,12 @@ namespace IxreNix.Tests
             string a = App.Clip("i1.mp4");
             string own = Path.Combine(App.Data, "own2");
             app.Add(a, a);
+            app.Select(0);
+            // The default output folder C:\ ends in a backslash.
+            app.Click("tsmiOpenOutput_Click");
             app.Do(() => app.Get<MetroTextBox>("txtOutput").Text = "/srv/out");
             app.Do(() => { app.Kq[1].Output = own; app.Queue.Items[1].SubItems[6].Text = own; });
 
-            app.Select(0);
             app.Click("tsmiPlayInput_Click");
             app.Click("tsmiOpenInput_Click");
             app.Click("tsmiOpenOutput_Click");
@@ -191,7 +193,8 @@ namespace IxreNix.Tests
             app.Select(1);
             app.Click("tsmiOpenOutput_Click");
 
-            string[] log = App.Until(() => App.Shell().Length >= 5 ? App.Shell() : null, 10);
+            string[] log = App.Until(() => App.Shell().Length >= 6 ? App.Shell() : null, 10);
+            Assert.Contains(@"explorer.exe C:\", log);
             Assert.Contains("xdg-open " + a, log);
             Assert.Contains("explorer.exe /select," + a, log);
             Assert.Contains("explorer.exe /srv/out", log);
