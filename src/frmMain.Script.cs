@@ -227,9 +227,10 @@ public partial class frmMain : MetroForm {
                 {
                     // The loop waits for the player window and keeps the form responsive through
                     // DoEvents. MainWindowHandle throws once the process has exited, and the empty
-                    // catch ends the wait in that case; Mono gives no window handle and does not
-                    // throw, so there the wait ends when the player exits.
-                    while (ffplay.MainWindowHandle == IntPtr.Zero && !ffplay.HasExited)
+                    // catch ends the wait in that case. Mono gives no window handle, so there the
+                    // loop does not run: it would last as long as the player, and an Exit clicked
+                    // inside its DoEvents would leave the message loop running.
+                    while (Environment.OSVersion.Platform != PlatformID.Unix && ffplay.MainWindowHandle == IntPtr.Zero && !ffplay.HasExited)
                     {
                         ffplay.Refresh();
                         Application.DoEvents();

@@ -18,6 +18,7 @@ namespace IxreNix.Tests
     {
         public frmMain Main { get; }
         public static string Data { get; } = Path.Combine(Path.GetTempPath(), "ixrenix-tests");
+        private readonly Thread ui;
 
         public App() : this(true)
         {
@@ -33,7 +34,7 @@ namespace IxreNix.Tests
                 File.WriteAllText(StartupFile("language", "Test.json"), "{ \"frmMain\": { \"txtSubtitle\": \"Choose a subtitle\" } }");
             }
             Directory.CreateDirectory(Data);
-            Thread ui = new Thread(() =>
+            ui = new Thread(() =>
             {
                 kFileAssociation.Set();
                 Application.Run(new frmSplash());
@@ -83,9 +84,10 @@ namespace IxreNix.Tests
         }
 
         /// <summary>
-        /// Waits until the program has ended, as after Exit.
+        /// Waits until the program has ended, as after Exit: its windows are closed and its message
+        /// loop has returned.
         /// </summary>
-        public void Ended() => Until(() => Application.OpenForms.Count == 0, 30);
+        public void Ended() => Until(() => Application.OpenForms.Count == 0 && !ui.IsAlive, 30);
 
         /// <summary>
         /// An empty queue, the default settings and configs.json, and an empty shell log.

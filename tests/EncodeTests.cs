@@ -34,7 +34,7 @@ namespace IxreNix.Tests
         /// <summary>
         /// Clicks without waiting for the handler, which waits for the player it opens.
         /// </summary>
-        private void Open(string handler) => app.Main.BeginInvoke((Action)(() => typeof(frmMain).GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(app.Main, new object[] { app.Main, EventArgs.Empty })));
+        internal void Open(string handler) => app.Main.BeginInvoke((Action)(() => typeof(frmMain).GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(app.Main, new object[] { app.Main, EventArgs.Empty })));
 
         /// <summary>
         /// The encoder the program runs now, once it has started.
@@ -51,7 +51,7 @@ namespace IxreNix.Tests
         /// The player the program has started, once it runs; players of other programs, running or
         /// ended, are passed over.
         /// </summary>
-        private static Process Player() => App.Until(() => Process.GetProcessesByName("ffplay").FirstOrDefault(p =>
+        internal static Process Player() => App.Until(() => Process.GetProcessesByName("ffplay").FirstOrDefault(p =>
         {
             try { return File.ReadAllText($"/proc/{p.Id}/stat").Split(')')[1].Trim().Split(' ')[1] == Process.GetCurrentProcess().Id.ToString(); }
             catch (IOException) { return false; }
@@ -313,6 +313,28 @@ namespace IxreNix.Tests
                 player.Kill();
                 App.Until(() => app.Do(() => app.Queue.Items[0].SubItems[7].Text) == bool.FalseString, 10);
             }
+        }
+    }
+
+    /// <summary>
+    /// Exit with a preview open, in an AppDomain of its own.
+    /// </summary>
+    public class PreviewExitTests
+    {
+        [Fact]
+        public void ExitWithAPreviewOpenEndsTheProgram() => App.Isolated(ExitWithAPreviewOpen);
+
+        private static void ExitWithAPreviewOpen()
+        {
+            App app = new App();
+            EncodeTests tests = new EncodeTests(app);
+            app.Add(App.Clip("ex.mp4", "320x240", 30));
+            app.Select(0);
+            tests.Open("btnPreview_Click");
+            Process player = EncodeTests.Player();
+            app.Click("tsmiExit_Click");
+            app.Ended();
+            Assert.True(player.HasExited);
         }
     }
 }
