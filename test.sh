@@ -5,7 +5,7 @@
 dotnet build "$root/tests/IxreNix.Tests.csproj" -nologo -v q || exit 1
 export IXRENIX_SHELL_LOG="$root/build/shell.log"
 cd "$root/build" || exit 1
-xvfb-run -a -s "-screen 0 1280x1024x24" mono xunit.console.exe IxreNix.Tests.dll -noappdomain -parallel none -xml results.xml "$@"
+xvfb-run -a -s "-screen 0 1280x1024x24 -noreset" mono xunit.console.exe IxreNix.Tests.dll -noappdomain -parallel none -xml results.xml "$@"
 rc=$?
 python3 - <<'PY'
 import xml.etree.ElementTree as ET

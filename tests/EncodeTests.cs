@@ -334,7 +334,7 @@ namespace IxreNix.Tests
             Process player = EncodeTests.Player();
             app.Click("tsmiExit_Click");
             app.Ended();
-            Assert.True(player.HasExited);
+            Assert.True(player.WaitForExit(10000));
         }
     }
 }
